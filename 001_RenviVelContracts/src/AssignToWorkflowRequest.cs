@@ -1,0 +1,72 @@
+using System = global::System;
+
+namespace RenviVel.Contracts
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
+    public class AssignToWorkflowRequest : System.ComponentModel.INotifyPropertyChanged
+    {
+        private System.Collections.Generic.List<int> _taskIds;
+        private int _jobOrderId;
+        private int _workflowId;
+        [Newtonsoft.Json.JsonPropertyAttribute("TaskIds", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.List<int> TaskIds
+        {
+            get { return _taskIds; }
+            set 
+            {
+                if (_taskIds != value)
+                {
+                    _taskIds = value;
+                    RaisePropertyChanged();
+                }
+            }
+        }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("JobOrderId", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int JobOrderId
+        {
+            get { return _jobOrderId; }
+            set 
+            {
+                if (_jobOrderId != value)
+                {
+                    _jobOrderId = value;
+                    RaisePropertyChanged();
+                }
+            }
+        }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("WorkflowId", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int WorkflowId
+        {
+            get { return _workflowId; }
+            set 
+            {
+                if (_workflowId != value)
+                {
+                    _workflowId = value;
+                    RaisePropertyChanged();
+                }
+            }
+        }
+
+        public string ToJson() 
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+        }
+
+        public static AssignToWorkflowRequest FromJson(string data)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<AssignToWorkflowRequest>(data);
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void RaisePropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            var handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace RenviVel.Contracts
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
+    public class GetWorkflowCategoriesRequest : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string _textFilter;
+        private bool? _getDeleted;
+
+        [Newtonsoft.Json.JsonPropertyAttribute("textFilter", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string TextFilter 
+        {
+            get
+            {
+                return _textFilter;
+            }
+
+            set
+            {
+                if (_textFilter != value)
+                {
+                    _textFilter = value;
+                    RaisePropertyChanged("TextFilter");
+                }
+            }
+        }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("getDeleted", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public bool? GetDeleted 
+        {
+            get
+            {
+                return _getDeleted;
+            }
+
+            set
+            {
+                if (_getDeleted != value)
+                {
+                    _getDeleted = value;
+                    RaisePropertyChanged("GetDeleted");
+                }
+            }
+        }
+
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void RaisePropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            var handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+
+        public string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+        }
+
+        public static GetWorkflowCategoriesRequest FromJson(string data)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<GetWorkflowCategoriesRequest>(data);
+        }
+    }
+
+}

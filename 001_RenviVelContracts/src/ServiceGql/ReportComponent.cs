@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace RenviVel.Contracts.ServiceGql
+{
+	#pragma warning disable // Disable all warnings
+
+	[GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v12.0.0.0))")]
+	public class ReportComponent 
+	{
+		[JsonProperty("id", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
+		public int Id { get; set; }
+		
+		[JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public string Name { get; set; }
+		
+		public string Type { get; set; }
+		
+		public bool Visible { get; set; }
+		
+		public BooleanReportDesignerBoundValue BoundVisible { get; set; }
+		
+		public bool DoNotSplit { get; set; }
+	}
+}
