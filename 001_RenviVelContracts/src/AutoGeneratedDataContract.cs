@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace RenviVel.Contracts
 {
+    using System = global::System;
     /// <summary>
     /// Bilancio aggregato a livello di azienda.
     /// </summary>

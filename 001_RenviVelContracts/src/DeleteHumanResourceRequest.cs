@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace RenviVel.Contracts
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
     public class DeleteHumanResourceRequest : System.ComponentModel.INotifyPropertyChanged
     {

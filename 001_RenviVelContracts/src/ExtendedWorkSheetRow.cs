@@ -1,9 +1,8 @@
-using System = global::System;
-
 #pragma warning disable // Disable all warnings
 
 namespace RenviVel.Contracts
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
     public class ExtendedWorkSheetRow : System.ComponentModel.INotifyPropertyChanged
     {

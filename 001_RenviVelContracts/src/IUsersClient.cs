@@ -1,4 +1,5 @@
 namespace RenviVel.Contracts {
+    using User = RenviVel.Contracts.Authentication.User;
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.10.1.0 (NJsonSchema v10.3.3.0 (Newtonsoft.Json v11.0.0.0))")]
     public interface IUsersClient
     {

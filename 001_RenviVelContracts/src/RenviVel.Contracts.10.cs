@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace RenviVel.Contracts
 {
+    using System = global::System;
     #pragma warning disable 108 // Hides inherited member.
     #pragma warning disable 1591 // Missing XML comment for publicly visible type or member.
     #pragma warning disable 472 // The result of the expression is always 'true' since the value of type 'X' cannot be null

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using RenviVel.DocumentTypes.Contents.Schema;
 using Newtonsoft.Json;
 
 namespace RenviVel.Contracts

@@ -1,10 +1,10 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 
 #pragma warning disable 108, 114, 472, 628, 1591
 
 namespace RenviVel.Contracts
 {
+    using System = global::System;
     /// <summary>
     /// Workflow State
     /// </summary>
