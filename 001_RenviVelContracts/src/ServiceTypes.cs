@@ -735,7 +735,12 @@ namespace RenviVel.Contracts
     public class WorkItemBase { }
     public class WorkItemHint { }
     public class WorkSheetRow { }
-    public class WorkTimeCategoryWithAbsence { }
+    public class WorkTimeCategoryWithAbsence
+    {
+        public int Id { get; set; }
+        public bool IsExtraordinary { get; set; }
+        public bool IsAbsent { get; set; }
+    }
     public class WorkableElement { }
     public class WorkableElementKey { }
     public class WorkableElementsSearchFilter { }

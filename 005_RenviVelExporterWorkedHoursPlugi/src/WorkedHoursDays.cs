@@ -12,7 +12,7 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
         private MonthlyReportRecordForRemote Source;
         private decimal KMVal;
         private decimal RightHour;
-        private WorkTimeCategory m_salary;
+        private WorkTimeCategoryWithAbsence m_salary;
 
         public int ResourceId { get; set; }
         public DateTimeOffset? WorkDate { get; set; }
