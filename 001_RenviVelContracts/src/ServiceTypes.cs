@@ -191,7 +191,7 @@ namespace RenviVel.Contracts
     public class EstimateForWizard { }
     public class EstimateRow { }
     public class EstimateRow2 { }
-    public class EstimatedBudgetForTask { }
+    public class EstimatedBudgetForTask { public decimal Multiplier { get; set; } public decimal Amount { get; set; } public decimal UnitCost { get; set; } public decimal Cost { get; set; } public decimal UnitPrice { get; set; } public decimal Price { get; set; } public string Type { get; set; } public int EntityKeyId { get; set; } public string Description { get; set; } public decimal Markup { get; set; } }
     public class EstimatedPurchasesByIdsRequest { }
     public class EstimatedWorkHistory { }
     public class EventAgendaAndStartEndInfo { }
@@ -448,7 +448,7 @@ namespace RenviVel.Contracts
     public class JobOrderEconomicsArticlesCost { }
     public class JobOrderForGitIntegration { }
     public class JobOrderForLimitedList { }
-    public class JobOrderForList { }
+    public class JobOrderForList { public int JobOrderId { get; set; } public string Name { get; set; } }
     public class JobOrderForListId { }
     public class JobOrderForSplash { }
     public class JobOrderIdAndState { }
@@ -684,15 +684,16 @@ namespace RenviVel.Contracts
     public class TipoPagamento { }
     public class TipoPorto { }
     public class TipoTrasportoDdt { }
-    public class TodoListTask { }
+    public class TodoListTask { public int Id { get; set; } public int CreatedBy { get; set; } public string Title { get; set; } public System.Collections.Generic.List<EstimatedBudgetForTask> EstimatedBudgetRows { get; set; } public decimal Duration { get; set; } public System.DateTimeOffset? DueDate { get; set; } public int TaskBoardStatus { get; set; } public int RelatedWorkFlow { get; set; } public int ActivitiesProgressAmountMode { get; set; } public decimal Multiplier { get; set; } public string MultiplierUnitOfMeasure { get; set; } public System.Collections.Generic.List<TodoListTaskTag> Tags { get; set; } }
     public class TodoListTaskEx { }
+    public class TodoListTaskTag { public string Type { get; set; } public string Value { get; set; } public string Field { get; set; } }
     public class TodoListTaskForAllocations { }
     public class TodoListTaskForLimitedList { }
     public class TodoListTaskTagsAndResources { }
     public class TodoListTemplate { }
     public class TodoListTemplateForList { }
     public class TodoListTemplateTask { }
-    public class TodolistWorkflowForAllocations { }
+    public class TodolistWorkflowForAllocations { public int Id { get; set; } public string Title { get; set; } }
     public class TodolistWorkflowForAllocationsWithOpUnitsResidualWork { }
     public class Trust { }
     public class TrustAttachment { }
@@ -741,7 +742,7 @@ namespace RenviVel.Contracts
     public class WorkableElementsSearchFilter { }
     public class WorkedHoursAnomaliesFilter { }
     public class WorkedHoursAnomaliesRule { }
-    public class Workflow { }
+    public class Workflow { public int Id { get; set; } public string Description { get; set; } public decimal Multiplier { get; set; } }
     public class WorkflowChange { }
     public class WorkflowChangeHistoryRequest { }
     public class WorkflowFilter { }
