@@ -10,5 +10,10 @@ namespace Syncfusion.XlsIO
         ExcelVersion DefaultVersion { get; set; }
 
         IWorkbooks Workbooks { get; }
+
+        /// <summary>
+        /// Writes the workbook opened or created last as xlsx to the file at path.
+        /// </summary>
+        void Save(string path);
     }
 }

@@ -10,5 +10,10 @@ namespace Syncfusion.XlsIO
         /// Opens an xlsx workbook from the stream; a stream that is not one throws.
         /// </summary>
         IWorkbook Open(Stream stream);
+
+        /// <summary>
+        /// A new workbook with count empty sheets.
+        /// </summary>
+        IWorkbook Create(int count);
     }
 }

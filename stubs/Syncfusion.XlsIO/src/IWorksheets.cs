@@ -15,5 +15,15 @@ namespace Syncfusion.XlsIO
         /// Null when no sheet has that name.
         /// </summary>
         IWorksheet this[string name] { get; }
+
+        /// <summary>
+        /// Adds an empty sheet named name at the end.
+        /// </summary>
+        IWorksheet Create(string name);
+
+        /// <summary>
+        /// Deletes the sheet at the zero-based position.
+        /// </summary>
+        void Remove(int index);
     }
 }

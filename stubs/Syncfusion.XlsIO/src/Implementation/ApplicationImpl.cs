@@ -12,6 +12,13 @@ namespace Syncfusion.XlsIO.Implementation
 
         public IWorkbooks Workbooks => m_workbooks;
 
+        public void Save(string path)
+        {
+            if (m_workbooks.Last == null)
+                throw new InvalidOperationException("No workbook is open.");
+            m_workbooks.Last.SaveAs(path);
+        }
+
         public void Dispose()
         {
             m_workbooks.Dispose();

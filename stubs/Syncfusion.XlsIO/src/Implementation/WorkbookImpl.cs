@@ -1,4 +1,5 @@
 // Stand-in for Syncfusion.XlsIO (not served on NuGet): a workbook over a ClosedXML XLWorkbook.
+using System.IO;
 using ClosedXML.Excel;
 
 namespace Syncfusion.XlsIO.Implementation
@@ -13,5 +14,10 @@ namespace Syncfusion.XlsIO.Implementation
         }
 
         public IWorksheets Worksheets => new WorksheetsImpl(m_workbook);
+
+        public void SaveAs(Stream stream)
+        {
+            m_workbook.SaveAs(stream);
+        }
     }
 }

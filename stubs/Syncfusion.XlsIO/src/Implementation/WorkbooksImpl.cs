@@ -17,6 +17,20 @@ namespace Syncfusion.XlsIO.Implementation
             return new WorkbookImpl(workbook);
         }
 
+        public IWorkbook Create(int count)
+        {
+            var workbook = new XLWorkbook();
+            for (int i = 1; i <= count; i++)
+                workbook.AddWorksheet("Sheet" + i);
+            m_opened.Add(workbook);
+            return new WorkbookImpl(workbook);
+        }
+
+        /// <summary>
+        /// The workbook opened or created last; null before the first.
+        /// </summary>
+        public XLWorkbook Last => m_opened.Count > 0 ? m_opened[m_opened.Count - 1] : null;
+
         public void Dispose()
         {
             foreach (var workbook in m_opened) workbook.Dispose();

@@ -12,8 +12,24 @@ namespace Syncfusion.XlsIO.Implementation
             m_sheet = sheet;
         }
 
-        public IRange Range => new RangeImpl(m_sheet, null);
+        public IRange Range => new RangeImpl(m_sheet, (IXLCell)null);
 
         public IPictures Pictures => new PicturesImpl(m_sheet);
+
+        public IWorkbook Workbook => new WorkbookImpl((XLWorkbook)m_sheet.Workbook);
+
+        public IRange UsedRange => new RangeImpl(m_sheet, m_sheet.RangeUsed() ?? m_sheet.Range(1, 1, 1, 1));
+
+        public IListObjects ListObjects => new ListObjectsImpl(m_sheet);
+
+        public void InsertColumn(int index, int count)
+        {
+            m_sheet.Column(index).InsertColumnsBefore(count);
+        }
+
+        public void AutofitColumn(int column)
+        {
+            m_sheet.Column(column).AdjustToContents();
+        }
     }
 }

@@ -32,5 +32,12 @@ namespace Syncfusion.XlsIO.Implementation
                 return new WorksheetImpl(sheet);
             }
         }
+
+        public IWorksheet Create(string name) => new WorksheetImpl(m_workbook.AddWorksheet(name));
+
+        public void Remove(int index)
+        {
+            m_workbook.Worksheet(index + 1).Delete();
+        }
     }
 }
