@@ -44,6 +44,12 @@ namespace RenviVel.Contracts
 
     public class CustomersFilter : System.ComponentModel.INotifyPropertyChanged
     {
+        public string HintSearch { get; set; }
+        public bool IsCustomer { get; set; }
+        public bool IsSupplier { get; set; }
+        public int Skip { get; set; }
+        public int Count { get; set; }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected virtual void RaisePropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)

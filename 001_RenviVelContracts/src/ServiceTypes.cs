@@ -132,7 +132,7 @@ namespace RenviVel.Contracts
     public class CustomerOrderRow { }
     public class CustomerOrdersRow { }
     public class CustomerRecipientCode { }
-    public class CustomerRequest { }
+    public class CustomerRequest { public Cliente Customer { get; set; } public ListOfTrusts Trusts { get; set; } }
     public class DatePart { }
     public class DdtCauseUsage { }
     public class DdtForMonthlyInvoicingWizard { }
@@ -177,7 +177,7 @@ namespace RenviVel.Contracts
     public class DocumentsSalIdParameters { }
     public class DoneWorkHistory { }
     public class EconomicsDataRequest { }
-    public class EditSchedulesParameters { }
+    public class EditSchedulesParameters { public System.Collections.Generic.List<Scadenza> SchedulesToUpdate { get; set; } }
     public class ElectronicInvoiceType { }
     public class ElementIdRequest { }
     public class ElementToBeOrdered { }
@@ -206,7 +206,7 @@ namespace RenviVel.Contracts
     public class Festivity { }
     public class FestivityIdRequest { }
     public class FileOrFolder { }
-    public class FileResponse { }
+    public class FileResponse { public int StatusCode { get; set; } public System.IO.Stream Stream { get; set; } }
     public class FillTransaction { }
     public class FilterInfo { }
     public class FilterRequest { }
@@ -230,7 +230,7 @@ namespace RenviVel.Contracts
     public class GenerateMonthlyInvoicingRequest { }
     public class GetActivitiesTagsAndResourcesRequest { }
     public class GetActivityFolderRequest { }
-    public class GetActivityProgressModeSuggestionRequest { }
+    public class GetActivityProgressModeSuggestionRequest { public int WorkflowId { get; set; } public int JobOrderId { get; set; } public bool IsTemplate { get; set; } }
     public class GetAllAgendasRequest { }
     public class GetAllocatedResourcesOnDocumentsRequest { }
     public class GetAllocatedTeamsRequest { }
@@ -281,7 +281,7 @@ namespace RenviVel.Contracts
     public class GetDocumentRequest { }
     public class GetDocumentVersionNumberRequest { }
     public class GetDocumentsByIdsRequest { }
-    public class GetDocumentsForListRequest { }
+    public class GetDocumentsForListRequest { public int RegisterId { get; set; } public string TextFilter { get; set; } }
     public class GetDocumentsNumberForProtocolRequest { }
     public class GetDocumentsRequest { }
     public class GetDocumentsRowsByIdsRequest { }
@@ -317,7 +317,7 @@ namespace RenviVel.Contracts
     public class GetLetterOfAttemptInvoicesByIdsRequest { }
     public class GetLetterOfAttemptInvoicesRequest { }
     public class GetLettersOfAttemptsByIdsRequest { }
-    public class GetLettersOfAttemptsRequest { }
+    public class GetLettersOfAttemptsRequest { public int CustomerId { get; set; } public System.DateTimeOffset ReferenceDate { get; set; } public bool ShowClosed { get; set; } public bool OnlyValidAtReferenceDate { get; set; } public int Skip { get; set; } public int Count { get; set; } }
     public class GetLimitedQuestionnairesRequest { }
     public class GetLimitedSamplesRequest { }
     public class GetLockedActivitiesForEventRequest { }
@@ -327,7 +327,7 @@ namespace RenviVel.Contracts
     public class GetManualAllocationsNumberPerDaysRequest { }
     public class GetManualAllocationsRequest { }
     public class GetManufacturerAliasesByIdsRequest { }
-    public class GetManufacturerAliasesRequest { }
+    public class GetManufacturerAliasesRequest { public int CustomerId { get; set; } public string TextFilter { get; set; } public int Skip { get; set; } public int Count { get; set; } }
     public class GetManufacturersByIdsRequest { }
     public class GetMonthPlanForResourceRequest { }
     public class GetMonthlyInvoicingEntitiesLogRequest { }
@@ -337,14 +337,14 @@ namespace RenviVel.Contracts
     public class GetNodeDetailsResponse { }
     public class GetOffsetsByIdsRequest { }
     public class GetOffsetsLeafByIdsRequest { }
-    public class GetOffsetsLeafsRequest { }
+    public class GetOffsetsLeafsRequest { public int Skip { get; set; } public int Count { get; set; } }
     public class GetOffsetsRequest { }
     public class GetPagedDocumentsForTrustAuthorizationsHistoryRequest { }
     public class GetPagedTrustAuthorizationsHistoryForCustomerRequest { }
     public class GetPagedTrustsMovementsRequest { }
     public class GetPeopleDataForWizardRequest { }
     public class GetPeoplesForImportRequest { }
-    public class GetProtocolDefaultValuesRequest { }
+    public class GetProtocolDefaultValuesRequest { public int ProtocolId { get; set; } public int? CustomerId { get; set; } public int? JobOrderId { get; set; } public string DocumentType { get; set; } }
     public class GetPurchasesForMonthlyInvoicingCountRequest { }
     public class GetQuestionAnswersRequest { }
     public class GetQuestionnaireCategoryByIdRequest { }
@@ -401,7 +401,7 @@ namespace RenviVel.Contracts
     public class GetVatRegistersRequest { }
     public class GetVatRegulationsByIdsRequest { }
     public class GetVatRegulationsRequest { }
-    public class GetWorkedActivitiesRequest { }
+    public class GetWorkedActivitiesRequest { public System.Guid AppGuid { get; set; } }
     public class GetWorkflowRelatedDocumentsAndWorkedHoursRequest { }
     public class GetWorkflowsForSelectListByIdsRequest { }
     public class GetWorkflowsForSelectListRequest { }
@@ -449,11 +449,11 @@ namespace RenviVel.Contracts
     public class JobOrderForGitIntegration { }
     public class JobOrderForLimitedList { }
     public class JobOrderForList { }
-    public class JobOrderForListId { }
+    public class JobOrderForListId { public int Id { get; set; } }
     public class JobOrderForSplash { }
     public class JobOrderIdAndState { }
     public class JobOrderIdRequest { }
-    public class JobOrderListFilter { }
+    public class JobOrderListFilter { public int StateId { get; set; } public int LogicalStateId { get; set; } public int TypeId { get; set; } public bool GetDeleted { get; set; } public int WorkflowType { get; set; } public int WorkflowState { get; set; } public string TextFilter { get; set; } }
     public class JobOrderReport { }
     public class JobOrderRolePrice { }
     public class JobOrderSplashFilterWithId { }
@@ -497,7 +497,7 @@ namespace RenviVel.Contracts
     public class MonthlyInvoicingEntityLog { }
     public class MonthlyInvoicingLogRow { }
     public class MonthlyReportByCharacterKey { }
-    public class MonthlyReportKey { }
+    public class MonthlyReportKey { public System.DateTimeOffset Date { get; set; } }
     public class Motivation { }
     public class MotivationIdentifier { }
     public class MoveFolderRequest { }
@@ -513,14 +513,14 @@ namespace RenviVel.Contracts
     public class OrganizationalUnit { }
     public class OuWorkingHours { }
     public class OuWorkingHoursRequest { }
-    public class PagedTrustsRequest { }
+    public class PagedTrustsRequest { public int CustomerId { get; set; } public int Skip { get; set; } public int Count { get; set; } }
     public class ParameterAttributes { }
     public class ParameterBindingRulesCollection { }
     public class PartType { }
     public class PeopleDataForWizard { }
     public class PeopleForList { }
     public class PerformanceDashboardInfo { }
-    public class PhoneCall { }
+    public class PhoneCall { public string PhoneNumber { get; set; } public string CalledPhoneNumber { get; set; } public string IVRCode { get; set; } }
     public class PhoneCallUpdateRequest { }
     public class PriceValidationFilter { }
     public class PrintRequest { }
@@ -600,14 +600,14 @@ namespace RenviVel.Contracts
     public class SaveUserPreferredConfigurationRequest { }
     public class SaveWizardStepRequest { }
     public class Scadenza { }
-    public class ScannerRequest { }
+    public class ScannerRequest { public System.Guid AppGuid { get; set; } public int ResourceId { get; set; } public int BarCodeScannerId { get; set; } public System.DateTimeOffset ActionDateTime { get; set; } }
     public class ScheduleForList { }
     public class SearchCatalogsByManufacturerRequest { }
     public class SearchCatalogsCountRequest { }
     public class SearchCatalogsRequest { }
     public class SearchHistoricalStockFilter { }
     public class SearchManufacturersCountRequest { }
-    public class SearchManufacturersRequest { }
+    public class SearchManufacturersRequest { public string Filter { get; set; } }
     public class SearchParameters { }
     public class SearchRemindsFilters { }
     public class SearchRequest { }
@@ -658,10 +658,10 @@ namespace RenviVel.Contracts
     public class TaskHistoryRequest { }
     public class TaskIdRequest { }
     public class TaskMovement { }
-    public class TaskRequest { }
+    public class TaskRequest { public System.Guid AppGuid { get; set; } public int ResourceId { get; set; } public int TaskId { get; set; } public System.DateTimeOffset ActionDateTime { get; set; } }
     public class TaskToWorkflowMovement { }
     public class TaskWithBefore { }
-    public class TasksFilters { }
+    public class TasksFilters { public int Skip { get; set; } public int Count { get; set; } public System.Collections.Generic.List<int> WorkflowsIds { get; set; } public int ResourcesGroup { get; set; } public System.Collections.Generic.List<TodoListTaskTag> Tags { get; set; } public System.Collections.Generic.List<int> TemplatesIds { get; set; } public System.Collections.Generic.List<string> TextFilters { get; set; } }
     public class TasksFiltersForAllocations { }
     public class TasksFiltersForLimitedList { }
     public class Team { }
@@ -679,13 +679,14 @@ namespace RenviVel.Contracts
     public class TemplatesTasksFilters { }
     public class TheoreticalResourcesAllocation { }
     public class TipoAspettoDdt { }
-    public class TipoCausaleDdt { }
+    public class TipoCausaleDdt { public int Eliminato { get; set; } }
     public class TipoMetadato { }
     public class TipoPagamento { }
     public class TipoPorto { }
     public class TipoTrasportoDdt { }
-    public class TodoListTask { }
-    public class TodoListTaskEx { }
+    public class TodoListTask { public string Title { get; set; } }
+    public class TodoListTaskEx : TodoListTask { }
+    public class TodoListTaskTag { }
     public class TodoListTaskForAllocations { }
     public class TodoListTaskForLimitedList { }
     public class TodoListTaskTagsAndResources { }
@@ -694,7 +695,7 @@ namespace RenviVel.Contracts
     public class TodoListTemplateTask { }
     public class TodolistWorkflowForAllocations { }
     public class TodolistWorkflowForAllocationsWithOpUnitsResidualWork { }
-    public class Trust { }
+    public class Trust { public int Id { get; set; } public int CustomerId { get; set; } public System.DateTimeOffset? StartDate { get; set; } public System.DateTimeOffset? EndDate { get; set; } public decimal? Value { get; set; } public System.DateTimeOffset? CreationDate { get; set; } public int? CreatorId { get; set; } public System.DateTimeOffset? ModifyDate { get; set; } public int? ModifierId { get; set; } public bool InsuranceTrust { get; set; } public string Note { get; set; } }
     public class TrustAttachment { }
     public class TrustAuthorizationForHistory { }
     public class TrustAuthorizationRequestRequest { }
@@ -713,7 +714,7 @@ namespace RenviVel.Contracts
     public class UserForHint { }
     public class UserForList { }
     public class UserMilestone { }
-    public class UsersFilter { }
+    public class UsersFilter { public string HintSearch { get; set; } }
     public class ValidateTrustsRequest { }
     public class ValidationData { }
     public class VatRegulationCode { }
@@ -744,7 +745,7 @@ namespace RenviVel.Contracts
     public class Workflow { }
     public class WorkflowChange { }
     public class WorkflowChangeHistoryRequest { }
-    public class WorkflowFilter { }
+    public class WorkflowFilter { public int JobOrderId { get; set; } public string TextFilter { get; set; } }
     public class WorkflowFilterForAllocations { }
     public class WorkflowFoLimitedListFilter { }
     public class WorkflowForLimitedList { }
@@ -753,6 +754,6 @@ namespace RenviVel.Contracts
     public class WorkflowRelatedDocumentsAndWorkedHours { }
     public class WorkflowsRevenue { }
     public class WorkingResourceAllocationRequest { }
-    public class FullTrust { }
+    public class FullTrust : Trust { public bool Deleted { get; set; } public System.Collections.Generic.List<TrustAttachment> Attachments { get; set; } }
     public class ListOfTrusts : System.Collections.Generic.List<FullTrust> { }
 }

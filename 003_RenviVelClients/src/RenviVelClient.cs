@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.SignalR.Client;
 using System.Collections.Immutable;
 using System.Configuration;
 using RenviVel.Contracts.Authentication;
+using LoginResult = RenviVel.Contracts.Authentication.LoginResult;
 
 namespace RenviVel.Clients
 {
@@ -240,7 +241,7 @@ namespace RenviVel.Clients
             JwtTokenExpiration = loginResult.TokenExpiration?.ToUniversalTime() ?? DateTimeOffset.Now.ToUniversalTime();
             // Replaces the header on the shared HttpClient, so every sub-client sends the new
             // token from its next request on.
-            m_client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", JwtToken);
+            m_client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", JwtToken);
         }
 
         private void EnsureTokenRefreshTimer()

@@ -1,0 +1,12 @@
+namespace RenviVel.Contracts.Authentication
+{
+    public enum LoginError
+    {
+        InvalidCredentials,
+        InvalidCompany,
+        Maintenance,
+        PasswordExpired,
+        PasswordChangeRequired,
+        InactivityPeriodExceeded,
+    }
+}
