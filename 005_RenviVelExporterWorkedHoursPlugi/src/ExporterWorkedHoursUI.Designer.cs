@@ -28,7 +28,6 @@ namespace Renvivel.ExporterWorkedHoursPlugin
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             this.grpMonth = new System.Windows.Forms.GroupBox();
             this.lblMonth = new System.Windows.Forms.Label();
             this.dtpMonth = new System.Windows.Forms.DateTimePicker();
@@ -50,13 +49,11 @@ namespace Renvivel.ExporterWorkedHoursPlugin
             this.colKMModifiedMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colDDC = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colTransfer = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.bsWorkedHours = new System.Windows.Forms.BindingSource(this.components);
             this.lblStatus = new System.Windows.Forms.Label();
             this.btnExport = new System.Windows.Forms.Button();
             this.grpMonth.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudKmCost)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvWorkedHours)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsWorkedHours)).BeginInit();
             this.SuspendLayout();
             // 
             // grpMonth
@@ -309,7 +306,6 @@ namespace Renvivel.ExporterWorkedHoursPlugin
             this.grpMonth.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudKmCost)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvWorkedHours)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsWorkedHours)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -337,7 +333,6 @@ namespace Renvivel.ExporterWorkedHoursPlugin
         private System.Windows.Forms.DataGridViewTextBoxColumn colKMModifiedMoney;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDDC;
         private System.Windows.Forms.DataGridViewCheckBoxColumn colTransfer;
-        private System.Windows.Forms.BindingSource bsWorkedHours;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.Button btnExport;
     }

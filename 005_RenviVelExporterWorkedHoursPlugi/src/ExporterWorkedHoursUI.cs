@@ -26,7 +26,6 @@ namespace Renvivel.ExporterWorkedHoursPlugin
         {
             InitializeComponent();
             dgvWorkedHours.AutoGenerateColumns = false;
-            dgvWorkedHours.DataSource = bsWorkedHours;
             dtpMonth.Value = DateTime.Today;
         }
 
@@ -86,7 +85,7 @@ namespace Renvivel.ExporterWorkedHoursPlugin
             }
 
             workedDataList = rows;
-            bsWorkedHours.DataSource = workedDataList;
+            dgvWorkedHours.DataSource = workedDataList;
             m_pendingModification = false;
             lblStatus.Text = string.Format("{0} righe caricate", workedDataList.Count);
         }

@@ -49,6 +49,7 @@ namespace RenviVel.Tests
                 Assert.Equal("A5:M7", data.Table("report").RangeAddress.ToString());
                 Assert.Equal(new DateTime(2025, 3, 4), data.Cell("A7").GetDateTime().Date);
                 Assert.Equal(6.5, data.Cell("B7").GetDouble());
+                Assert.Equal("#,##0.000", data.Cell("B7").Style.NumberFormat.Format); // the first row's style
                 Assert.Equal(10, data.Cell("F7").GetDouble()); // KMREALICOSTO: 20 km at 0.5
                 Assert.Equal("Rossi", data.Cell("L6").GetString());
                 Assert.Equal("Bianchi", data.Cell("L7").GetString());

@@ -134,13 +134,20 @@ namespace Syncfusion.XlsIO.Implementation
 
         public string Formula => m_cell.HasFormula ? "=" + m_cell.FormulaA1 : null;
 
+        /// <summary>
+        /// A single cell's own style (a ClosedXML range made from a cell has a style of its own).
+        /// </summary>
         public IStyle CellStyle
         {
-            get => new StyleImpl(Cells.Style);
+            get => new StyleImpl(m_range == null ? m_cell.Style : m_range.Style);
             set
             {
-                if (value is StyleImpl style)
-                    Cells.Style = style.Style;
+                if (!(value is StyleImpl style))
+                    return;
+                if (m_range == null)
+                    m_cell.Style = style.Style;
+                else
+                    m_range.Style = style.Style;
             }
         }
 
