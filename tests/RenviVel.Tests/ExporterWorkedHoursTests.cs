@@ -1,9 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using ClosedXML.Excel;
+using RenviVel.Clients;
 using RenviVel.Contracts;
+using ExporterPlugin = RenviVel.ExporterWorkedHoursPlugin.ExporterWorkedHoursPlugin;
 using Renvivel.ExporterWorkedHoursPlugin;
 using Xunit;
 
@@ -102,6 +108,78 @@ namespace RenviVel.Tests
 
             var error = Assert.Throws<Exception>(() => new ExcelExporter().GenerateExcel(template, s_rows, Path.Combine(m_dir, "out.xlsx")));
             Assert.Equal("Pagina 'impostazioni' non trovata", error.Message);
+        }
+
+        const string ServerData = @"{
+  'minimumRemoteVersion': '1.0.0',
+  'companies': [ { 'IdCompany': 1, 'CompanyGUID': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'RagioneSociale': 'Alfa' } ],
+  'users': [ { 'UserId': 1, 'UserName': 'anna', 'Password': 'pw', 'DefaultCompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01',
+               'Companies': [ { 'CompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'Features': [ 'ExportWorkedHours_Start' ] } ] } ],
+  'workTimeCategories': [ { 'Id': 1, 'IsExtraordinary': false, 'IsAbsent': false }, { 'Id': 2, 'IsExtraordinary': true, 'IsAbsent': false },
+                          { 'Id': 3, 'IsExtraordinary': false, 'IsAbsent': true }, { 'Id': 5, 'IsExtraordinary': false, 'IsAbsent': false } ],
+  'humanResources': [ { 'Resource': { 'Id': 4, 'Name': 'Paolo', 'Surname': 'Neri', 'FkDefaultCharacter': 1, 'Deleted': false, 'Disabled': false, 'ResourceType': 1, 'ShowPreferred': false },
+      'OrdersSalaries': [ { 'FkServiceOrder': 7, 'FkWorkTimeCategoryId': 1, 'IsDefault': true }, { 'FkServiceOrder': 7, 'FkWorkTimeCategoryId': 2, 'IsDefault': false },
+                          { 'FkServiceOrder': 7, 'FkWorkTimeCategoryId': 3, 'IsDefault': false }, { 'FkServiceOrder': 7, 'FkWorkTimeCategoryId': 5, 'IsDefault': false } ] } ],
+  'monthlyReportForRemote': [
+    { 'ResourceId': 4, 'WorkDate': '2025-05-05T00:00:00', 'WorkTimeCategoryId': 1, 'Hours': 8, 'TravelDistance': 10, 'FkServiceOrder': 7 },
+    { 'ResourceId': 4, 'WorkDate': '2025-05-05T00:00:00', 'WorkTimeCategoryId': 2, 'Hours': 2, 'TravelDistance': 0, 'FkServiceOrder': 7 },
+    { 'ResourceId': 4, 'WorkDate': '2025-05-06T00:00:00', 'WorkTimeCategoryId': 3, 'Hours': 8, 'TravelDistance': 0, 'FkServiceOrder': 7 },
+    { 'ResourceId': 4, 'WorkDate': '2025-05-10T00:00:00', 'WorkTimeCategoryId': 5, 'Hours': 3, 'TravelDistance': 20, 'CallRight': 2, 'FkServiceOrder': 7 },
+    { 'ResourceId': 4, 'WorkDate': '2025-06-02T00:00:00', 'WorkTimeCategoryId': 1, 'Hours': 8, 'TravelDistance': 0, 'FkServiceOrder': 7 } ]
+}";
+
+        // Runs the panel's work as the program does: continuations come back through the message loop.
+        static void Pump(Task task)
+        {
+            while (!task.IsCompleted)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            task.GetAwaiter().GetResult();
+        }
+
+        [Fact]
+        public void Panel_LoadsTheMonthIntoHourBucketsAndKeepsEditsUntilExport()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT"); // CostoKm is parsed with a decimal comma
+            using (var server = new StandInServer(ServerData))
+            using (var form = new Form())
+            {
+                try
+                {
+                    var client = new RenviVelClient(server.BaseUrl);
+                    var login = client.Login("anna", "pw", "1.0.0");
+                    Pump(login);
+                    Assert.True(login.Result);
+                    var plugin = new ExporterPlugin(client);
+                    var panel = (ExporterWorkedHoursUI)plugin.Create();
+                    form.Controls.Add(panel);
+                    form.Show();
+                    ((DateTimePicker)panel.Controls.Find("dtpMonth", true)[0]).Value = new DateTime(2025, 5, 20);
+                    ((NumericUpDown)panel.Controls.Find("nudKmCost", true)[0]).Value = 0.5m;
+
+                    Pump(panel.LoadWorkedHours());
+
+                    // default salary, overtime, absence, other (with its call right); km money at 0.5
+                    Assert.Equal(new[] { (8m, 0m, 0m, 0m, 0, 5m), (0m, 2m, 0m, 0m, 0, 0m), (0m, 0m, 8m, 0m, 0, 0m), (0m, 0m, 0m, 3m, 2, 10m) },
+                        panel.workedDataList.Select(d => (d.Hours, d.HoursOvertime, d.HoursAbsence, d.HoursOther, d.DDC, d.KMRealMoney)));
+                    Assert.All(panel.workedDataList, d => Assert.Equal("Neri", d.Resource.Resource.Surname));
+                    Assert.False(panel.PendingModification());
+
+                    var grid = (DataGridView)panel.Controls.Find("dgvWorkedHours", true)[0];
+                    grid.Rows[0].Cells["colKMModified"].Value = 4m;
+                    Assert.Equal(2m, panel.workedDataList[0].KMModifiedMoney);
+                    Assert.True(panel.PendingModification());
+                    plugin.Close();
+                    Assert.Same(panel, plugin.Create());
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+            }
         }
     }
 }
