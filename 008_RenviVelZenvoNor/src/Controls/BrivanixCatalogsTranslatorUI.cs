@@ -33,6 +33,8 @@ namespace RenviVel.ZenvoNor.Controls
 
         void BrowseFile(TextBox target)
         {
+            // The three boxes share one dialog, so it opens on the file already chosen for this box.
+            ofdCatalog.FileName = target.Text;
             if (ofdCatalog.ShowDialog(this) != DialogResult.OK)
                 return;
 
