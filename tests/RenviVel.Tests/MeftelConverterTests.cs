@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using FileHelpers;
+using RenviVel.Clients;
 using RenviVel.Contracts;
 using RenviVel.MeftelConverterPlugin.Converters;
 using RenviVel.WarehouseUtilities;
@@ -18,15 +20,38 @@ namespace RenviVel.Tests
             + "000000000001234" + "PZ " + "22".PadRight(13) + "000001" + "   " + "    " + "".PadRight(16) + "FS".PadRight(18) + "FD".PadRight(18)
             + "000000000000050" + "8001234567890";
 
+        private const string Data = @"{
+  'companies': [ { 'IdCompany': 1, 'CompanyGUID': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'RagioneSociale': 'Alfa S.r.l.' } ],
+  'users': [ { 'UserId': 1, 'UserName': 'mario.rossi', 'Password': 'prova', 'DefaultCompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01',
+    'Companies': [ { 'CompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'Features': [ 'MeftelConverterPlugin_Start' ] } ] } ],
+  'customers': [
+    { 'IdCliente': 4, 'RagioneSociale': 'Cliente Uno', 'IsCliente': true, 'IsFornitore': false },
+    { 'IdCliente': 5, 'RagioneSociale': 'Fornitore Due', 'IsCliente': false, 'IsFornitore': true },
+    { 'IdCliente': 6, 'RagioneSociale': 'Fornitore di altra azienda', 'IsFornitore': true, 'CompanyGuid': 'b2e4d7f0-8c3a-4e19-b5d2-7a9c0e3f2b02' } ],
+  'manufacturerAliases': [
+    { 'Id': 1, 'CustomerId': 5, 'NewManufacturerPrefix': 'BT', 'OriginalManufacturerCode': 'BTI' },
+    { 'Id': 2, 'CustomerId': 5, 'NewManufacturerPrefix': 'GW ', 'OriginalManufacturerCode': 'GEW' },
+    { 'Id': 3, 'CustomerId': 5, 'NewManufacturerPrefix': 'QQ', 'OriginalManufacturerCode': '' },
+    { 'Id': 4, 'CustomerId': 4, 'NewManufacturerPrefix': 'ABC', 'OriginalManufacturerCode': 'XXX' } ]
+}";
+
         [Fact]
-        public void MageuroFile_WithSupplierAliases_GivesOneMetelFilePerBrandAndCountsRejectedRowsApart()
+        public async Task MageuroFile_WithTheSupplierAliasesOfTheServer_GivesOneMetelFilePerBrandAndCountsRejectedRowsApart()
         {
+            List<ManufacturerAliasEx> aliases;
+            using (var server = new StandInServer(Data))
+            {
+                var client = new RenviVelClient(server.BaseUrl);
+                Assert.True(await client.Login("mario.rossi", "prova", "1.0.0"));
+                var suppliers = await client.Customers.GetSuppliersForList("");
+                Assert.Equal(new[] { "Fornitore Due" }, suppliers.Select(s => s.Name));
+                aliases = await client.Manufacturers.GetManuafcturersAliases(suppliers[0].Id);
+            }
+
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var file = Path.Combine(dir, "MAGEURO.txt");
             File.WriteAllLines(file, new[] { Line("ABC", "ABCP001"), Line("BT", "BTX200"), Line("GW", "GW77"), Line("", "XYZ1"), Line("ABC", "ZZZ9"),
                 Line("ABCD", "ABCD55"), Line("QQ", "QQ1"), Line("BT", "BTX201") }, Encoding.ASCII);
-            var aliases = new List<ManufacturerAliasEx> { new ManufacturerAliasEx { NewManufacturerPrefix = "BT", OriginalManufacturerCode = "BTI" },
-                new ManufacturerAliasEx { NewManufacturerPrefix = "GW ", OriginalManufacturerCode = "GEW" }, new ManufacturerAliasEx { NewManufacturerPrefix = "QQ", OriginalManufacturerCode = "" } };
 
             MageuroRow[] rows;
             using (var reader = new StreamReader(file, Encoding.ASCII))
