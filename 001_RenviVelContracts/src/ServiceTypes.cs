@@ -729,7 +729,12 @@ namespace RenviVel.Contracts
     public class WarehouseLoad { }
     public class WarehouseLoadRefDocumentsRow { }
     public class WarehouseLoadRow { }
-    public class WarehouseWithStockInfo { }
+    public class WarehouseWithStockInfo
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string CustomerName { get; set; }
+    }
     public class WarehousesWhereArticleIsStocked { }
     public class WorkHistoryWorkflows { }
     public class WorkItemBase { }
