@@ -34,7 +34,7 @@ namespace RenviVel.Contracts
     public class AllocateCartOnTeamRequest { }
     public class AllocateElementRequest { }
     public class AllocatedCart { }
-    public class AllocatedTeams { }
+    public class AllocatedTeams { public int Id { get; set; } public string Name { get; set; } }
     public class AllocationDetailsRequest { }
     public class AllocationIdAndTeamRequest { }
     public class AllocationIdRequest { }
@@ -55,7 +55,7 @@ namespace RenviVel.Contracts
     public class AssignedCampaigns { }
     public class AssignedToStartedCampaignsRequest { }
     public class BankAccount { }
-    public class BarCodeScannerRegistry { }
+    public class BarCodeScannerRegistry { public int Id { get; set; } public System.Guid AppGuid { get; set; } public int ResourceId { get; set; } public int? TaskId { get; set; } public int? BarCodeScannerId { get; set; } public string ActionType { get; set; } public System.DateTimeOffset ActionDateTime { get; set; } }
     public class BlockMotivation { }
     public class BooleanReportDesignerBoundValue { }
     public class BudgetRequestCause { }
@@ -63,7 +63,7 @@ namespace RenviVel.Contracts
     public class BudgetRequestsFilter { }
     public class CORE_ApplicationsConfigurations { }
     public class CallResultLabel { }
-    public class CallRightType { }
+    public class CallRightType { public int Id { get; set; } public string Name { get; set; } }
     public class CalledPhoneNumberRequest { }
     public class CallingConventions { }
     public class Campaign { }
@@ -156,8 +156,8 @@ namespace RenviVel.Contracts
     public class DeleteWorkflowRequest { }
     public class DetailedAgenda { }
     public class DiscountFamily { }
-    public class DocumentBuilderDocument { }
-    public class DocumentBuilderDocumentWithOptions { }
+    public class DocumentBuilderDocument { public DocumentBuilderDocumentDocument Document { get; set; } }
+    public class DocumentBuilderDocumentWithOptions { public DocumentBuilderDocument Document { get; set; } }
     public class DocumentCommonData { }
     public class DocumentCost { }
     public class DocumentExpiresRequest { }
@@ -414,7 +414,7 @@ namespace RenviVel.Contracts
     public class HttpRequestHeaders { }
     public class HumanResourcesGroupsForHint { }
     public class ICatalog { }
-    public class ICurrency { }
+    public class ICurrency { public int Id { get; set; } public string Code { get; set; } public string Name { get; set; } }
     public class IDependencyResolver { }
     public class IHttpRoute { }
     public class INVOICE_PricesValidations { }
@@ -466,7 +466,7 @@ namespace RenviVel.Contracts
     public class JobOrdersForListId { }
     public class JobOrdersSplashFilter { }
     public class LastUpdateDateRequest { }
-    public class LetterOfAttempt { }
+    public class LetterOfAttempt { public int Id { get; set; } public int CustomerId { get; set; } public string Number { get; set; } public System.DateTimeOffset? StartDate { get; set; } public System.DateTimeOffset? EndDate { get; set; } public decimal? Amount { get; set; } public bool Closed { get; set; } }
     public class LetterOfAttemptInvoice { }
     public class LoadDocumentsJournalRequest { }
     public class LoadRowsExpiryChangesStatusRequest { }
@@ -508,7 +508,7 @@ namespace RenviVel.Contracts
     public class NotBilledDdtFilter { }
     public class OnEventDraggedFromWaitingListRequest { }
     public class OpUnitsAllocatedHours { }
-    public class OperationalUnit { }
+    public class OperationalUnit { public int Id { get; set; } public string Name { get; set; } }
     public class OperationalUnitIdRequest { }
     public class OrganizationalUnit { }
     public class OuWorkingHours { }
@@ -526,7 +526,7 @@ namespace RenviVel.Contracts
     public class PrintRequest { }
     public class PrintTemplatePerVatRegister { }
     public class ProtocolCostFilter { }
-    public class ProtocolsDefaultValues { }
+    public class ProtocolsDefaultValues { public int ProtocolId { get; set; } public string SettingKey { get; set; } public int? IntValue { get; set; } public string StringValue { get; set; } public string Source { get; set; } }
     public class Provinces { }
     public class Purchase { }
     public class PurchaseSuggestion { }
@@ -679,7 +679,7 @@ namespace RenviVel.Contracts
     public class TemplatesTasksFilters { }
     public class TheoreticalResourcesAllocation { }
     public class TipoAspettoDdt { }
-    public class TipoCausaleDdt { public int Eliminato { get; set; } }
+    public class TipoCausaleDdt { public int IdTipoCausaleDdt { get; set; } public string Descrizione { get; set; } public int Eliminato { get; set; } }
     public class TipoMetadato { }
     public class TipoPagamento { }
     public class TipoPorto { }

@@ -1,9 +1,10 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), customers area, as RenviVelCustomersClient
 // calls it (the list, Customers/GetCustomersForList, is SuppliersArea's):
 //   GET  Customers/ByVatNumber?vatNumber      the company's customer with that PIVA (none: 204)
-//   GET  Customers/Get?id                     the customer IdCliente = id (404 when unknown)
+//   GET  Customers/Get?id                     the customer IdCliente = id (none: 204)
 //   POST Customers/Put                        CustomerRequest: stores the customer (IdCliente 0:
-//                                             new id) and its trusts (Id 0: new, Deleted: removed)
+//                                             new id; an unknown one: 404) and its trusts (Id 0:
+//                                             new, Deleted: removed)
 //   POST Customers/GetLettersOfAttempts       the customer's letters of attempt (closed ones only
 //                                             with ShowClosed, valid at ReferenceDate when asked), paged
 //   POST Trusts/GetPagedTrusts                the customer's trusts, paged
@@ -26,10 +27,7 @@ namespace RenviVelServer.Areas
                     !string.IsNullOrWhiteSpace(vatNumber) && string.Equals(Wire.Value<string>(c, "PIVA")?.Trim(), vatNumber.Trim(), StringComparison.OrdinalIgnoreCase))));
 
             app.MapGet(Wire.Desktop + "/Customers/Get", (HttpContext context, int id) =>
-            {
-                var customer = Customer(store, store.GetSession(context), id);
-                return customer == null ? NotFound(id) : Wire.Json(customer);
-            });
+                Wire.Json(Customer(store, store.GetSession(context), id)));
 
             app.MapPost(Wire.Desktop + "/Customers/Put", async (HttpContext context) =>
             {

@@ -2,7 +2,7 @@
 // writes and reads them (the list by register, Document/GetDocumentsForList, is DocumentsArea's):
 //   POST Document/CreateOrUpdate              DocumentBuilderDocumentWithOptions: stores
 //                                             Document.Document (Id 0: new id; unknown Id: 404)
-//   GET  Document/Get?id                      { Document } of that document (404 when unknown)
+//   GET  Document/Get?id                      { Document } of that document (none: 204)
 //   POST Document/GetInvoiceIdByNumberAndDate ids of the documents with that Number (and day, register)
 //   POST Document/GetProtocolDefaultValues    the register's default values, the most specific
 //                                             one per SettingKey (job order, customer, register)
@@ -63,7 +63,7 @@ namespace RenviVelServer.Areas
             app.MapGet(Wire.Desktop + "/Document/Get", (HttpContext context, int id) =>
             {
                 var document = Document(store, store.GetSession(context), id);
-                return document == null ? NotFound(id) : Wire.Json(Builder(document));
+                return Wire.Json(document == null ? null : Builder(document));
             });
 
             app.MapPost(Wire.Desktop + "/Document/GetInvoiceIdByNumberAndDate", async (HttpContext context) =>
@@ -73,7 +73,7 @@ namespace RenviVelServer.Areas
                 var register = Wire.Value<int?>(request, "RegisterId");
                 var ids = store.ForCompany("documents", store.GetSession(context))
                     .Where(d => Wire.Value<string>(d, "Number") == Wire.Value<string>(request, "DocumentNumber"))
-                    .Where(d => date == null || Wire.Value<DateTimeOffset>(d, "Date").UtcDateTime.Date == date.Value.UtcDateTime.Date)
+                    .Where(d => date == null || Wire.Value<DateTimeOffset>(d, "Date").Date == date.Value.Date)
                     .Where(d => register == null || Wire.Value<int>(d, "FKRegister") == register)
                     .Select(d => Wire.Value<int>(d, "Id"));
                 return Wire.Json(new JArray(ids));

@@ -1,0 +1,58 @@
+// Stand-in RenviVel server (stubs/RenviVelServer), human resources area, as
+// RenviVelHumanResourcesClient calls it:
+//   POST HumanResources/GetHumanResource    the human resource whose Resource.Id is Id (404 when unknown)
+//   POST HumanResources/GetHumanResources   ComplexUsersFilter: HintSearch in name, surname or
+//                                           serial number; deleted, disabled and material
+//                                           (ResourceType not 0) resources only when included;
+//                                           WithServiceOrderAtDate: an order covering that day;
+//                                           by surname and name, paged
+// Data key "humanResources": [HumanResource DTOs { "Resource": { "Id", "Name", "Surname",
+//   "Deleted", "Disabled", "ResourceType", "SerialNumber", ... }, "Orders": [{ "Id", "FromDate",
+//   "ToDate", "FkResource", ... }], "CompanyGuid" (optional) }]
+using Newtonsoft.Json.Linq;
+
+namespace RenviVelServer.Areas
+{
+    public class HumanResourcesArea : IArea
+    {
+        public void Map(WebApplication app, Store store)
+        {
+            app.MapPost(Wire.Desktop + "/HumanResources/GetHumanResource", async (HttpContext context) =>
+            {
+                var id = Wire.Value<int>(await Wire.ReadBody(context.Request), "Id");
+                var resource = store.ForCompany("humanResources", store.GetSession(context)).FirstOrDefault(r => Resource<int>(r, "Id") == id);
+                return resource == null
+                    ? Results.Text($"Risorsa {id} non trovata", statusCode: StatusCodes.Status404NotFound)
+                    : Wire.Json(resource);
+            });
+
+            app.MapPost(Wire.Desktop + "/HumanResources/GetHumanResources", async (HttpContext context) =>
+            {
+                var filter = await Wire.ReadBody(context.Request);
+                var hint = Wire.Value<string>(filter, "HintSearch")?.Trim();
+                var date = Wire.Value<DateTimeOffset?>(filter, "WithServiceOrderAtDate");
+                var found = store.ForCompany("humanResources", store.GetSession(context))
+                    .Where(r => string.IsNullOrEmpty(hint) || new[] { "Name", "Surname", "SerialNumber" }
+                        .Any(n => (Resource<string>(r, n) ?? "").Contains(hint, StringComparison.OrdinalIgnoreCase))
+                        || $"{Resource<string>(r, "Name")} {Resource<string>(r, "Surname")}".Contains(hint, StringComparison.OrdinalIgnoreCase))
+                    .Where(r => Wire.Value<bool>(filter, "IncludeDeleted") || !Resource<bool>(r, "Deleted"))
+                    .Where(r => Wire.Value<bool>(filter, "IncludeDisabled") || !Resource<bool>(r, "Disabled"))
+                    .Where(r => Wire.Value<bool>(filter, "IncludeMaterialResources") || Resource<int>(r, "ResourceType") == 0)
+                    .Where(r => date == null || (Wire.Value<JArray>(r, "Orders") ?? new JArray()).OfType<JObject>().Any(o =>
+                        Wire.Value<DateTimeOffset>(o, "FromDate").Date <= date.Value.Date
+                        && (Wire.Value<DateTimeOffset?>(o, "ToDate") == null || date.Value.Date <= Wire.Value<DateTimeOffset>(o, "ToDate").Date)))
+                    .OrderBy(r => Resource<string>(r, "Surname"), StringComparer.OrdinalIgnoreCase)
+                    .ThenBy(r => Resource<string>(r, "Name"), StringComparer.OrdinalIgnoreCase)
+                    .Skip(Wire.Value<int?>(filter, "Skip") ?? 0)
+                    .Take(Wire.Value<int?>(filter, "Count") ?? int.MaxValue);
+                return Wire.Json(new JArray(found));
+            });
+        }
+
+        /// <summary>A property of the human resource's Resource.</summary>
+        private static T Resource<T>(JObject humanResource, string name)
+        {
+            return Wire.Value<T>(Wire.Value<JObject>(humanResource, "Resource"), name);
+        }
+    }
+}
