@@ -8,7 +8,8 @@
 //                                           by surname and name, paged
 // Data key "humanResources": [HumanResource DTOs { "Resource": { "Id", "Name", "Surname",
 //   "Deleted", "Disabled", "ResourceType", "SerialNumber", ... }, "Orders": [{ "Id", "FromDate",
-//   "ToDate", "FkResource", ... }], "CompanyGuid" (optional) }]
+//   "ToDate", "FkResource", ... }], "CompanyGuid" (optional) }]; the required values left out
+//   are sent as 0 / false.
 using Newtonsoft.Json.Linq;
 
 namespace RenviVelServer.Areas
@@ -23,7 +24,7 @@ namespace RenviVelServer.Areas
                 var resource = store.ForCompany("humanResources", store.GetSession(context)).FirstOrDefault(r => Resource<int>(r, "Id") == id);
                 return resource == null
                     ? Results.Text($"Risorsa {id} non trovata", statusCode: StatusCodes.Status404NotFound)
-                    : Wire.Json(resource);
+                    : Wire.Json(Complete(resource));
             });
 
             app.MapPost(Wire.Desktop + "/HumanResources/GetHumanResources", async (HttpContext context) =>
@@ -45,8 +46,29 @@ namespace RenviVelServer.Areas
                     .ThenBy(r => Resource<string>(r, "Name"), StringComparer.OrdinalIgnoreCase)
                     .Skip(Wire.Value<int?>(filter, "Skip") ?? 0)
                     .Take(Wire.Value<int?>(filter, "Count") ?? int.MaxValue);
-                return Wire.Json(new JArray(found));
+                return Wire.Json(new JArray(found.Select(Complete)));
             });
+        }
+
+        /// <summary>
+        /// The human resource as the service sends it: the values the data file leaves out of the
+        /// resource and its orders (required by the DTOs) are the columns' defaults.
+        /// </summary>
+        private static JObject Complete(JObject humanResource)
+        {
+            var complete = (JObject)humanResource.DeepClone();
+            var resource = new JObject { ["FkDefaultCharacter"] = 0, ["Deleted"] = false, ["Disabled"] = false, ["ResourceType"] = 0, ["ShowPreferred"] = false };
+            resource.Merge(complete["Resource"]);
+            complete["Resource"] = resource;
+            complete["Orders"] = new JArray((Wire.Value<JArray>(complete, "Orders") ?? new JArray()).OfType<JObject>().Select(o =>
+            {
+                var order = new JObject { ["FkResource"] = resource["Id"], ["FkOperationalUnit"] = 0, ["EstimatedHoursToWork"] = 0 };
+                foreach (var day in new[] { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" })
+                    order["Hours" + day] = 0;
+                order.Merge(o);
+                return order;
+            }));
+            return complete;
         }
 
         /// <summary>A property of the human resource's Resource.</summary>

@@ -73,7 +73,10 @@ namespace RenviVelServer.Areas
                         ["CallRightType"] = g.Key.CallRight,
                         ["CallRightName"] = g.Key.CallRight == null ? null : callRights.GetValueOrDefault(g.Key.CallRight.Value),
                     })
-                    .OrderBy(r => (string)r["ResourceName"]).ThenBy(r => (int)r["ResourceId"]).ThenBy(r => (DateTimeOffset)r["WorkDate"]);
+                    .OrderBy(r => (string)r["ResourceName"]).ThenBy(r => (int)r["ResourceId"]).ThenBy(r => (DateTimeOffset)r["WorkDate"]).ToList();
+                // Values the record lacks are left out (the DTO takes no nulls).
+                foreach (var empty in records.SelectMany(r => r.Properties()).Where(p => p.Value is JValue { Value: null }).ToList())
+                    empty.Remove();
                 return Wire.Json(new JArray(records));
             });
 
