@@ -232,6 +232,20 @@ namespace RenviVel.Tests
             Assert.Equal(404, ex.StatusCode);
         }
 
+        // The two routes are SuppliersArea's (issue10) and DocumentsArea's (issue8): drop Skip once both are merged.
+        [Fact(Skip = "needs Customers/GetCustomersForList (issue10) and Document/GetDocumentsForList (issue8)")]
+        public async Task CustomersListAndDocumentsOfARegister_Filtered()
+        {
+            var client = await Login();
+            Assert.Equal("Condominio Aurora", (await client.Customers.SearchCustomer("aurora")).Name);
+            Assert.Null(await client.Customers.SearchCustomer("beta"));
+            Assert.Contains("Condominio Aurora", (await client.Customers.GetCustomersForList()).Select(c => c.Name));
+            Assert.Empty(await client.Customers.GetCustomersForList("beta"));
+
+            Assert.Equal(new[] { 1, 5 }, (await client.Invoices.GetByVatRegisterId(1, null)).Select(d => d.Id).OrderBy(i => i));
+            Assert.Equal(new[] { 5 }, (await client.Invoices.GetByVatRegisterId(1, "9")).Select(d => d.Id));
+        }
+
         [Fact]
         public async Task WithoutLogin_CallsThrow401_ReportsGiveNull()
         {
