@@ -40,10 +40,10 @@ namespace RenviVel.Tests
                        { 'Id': '" + RowsTemplate + @"', 'Name': 'Righe', 'Columns': [ 'Number', 'ArticleCode', 'Quantity' ] } ],
   'humanResources': [ { 'CompanyGuid': 'A', 'Resource': { 'Id': 1, 'Name': 'Luca', 'Surname': 'Bianchi' }, 'Orders': [ { 'Id': 1, 'FromDate': '2020-01-01' } ] },
                       { 'CompanyGuid': 'A', 'Resource': { 'Id': 2, 'Name': 'Anna', 'Surname': 'Verdi' }, 'Orders': [ { 'Id': 2, 'FromDate': '2024-03-01', 'ToDate': '2024-03-31' } ] },
-                      { 'CompanyGuid': 'A', 'Resource': { 'Id': 3, 'Name': 'Furgone', 'Surname': 'Bianco', 'ResourceType': 1 } } ],
+                      { 'CompanyGuid': 'A', 'Resource': { 'Id': 3, 'Name': 'Furgone', 'Surname': 'Bianco', 'ResourceType': 1, 'FkDefaultCharacter': 0, 'Deleted': false, 'Disabled': false, 'ShowPreferred': false } } ],
   'workTimeCategories': [ { 'Id': 1, 'Name': 'Ordinario' }, { 'Id': 2, 'Name': 'Straordinario' } ],
   'callRightTypes': [ { 'Id': 1, 'Name': 'Festivo' } ],
-  'workedHours': [ { 'Id': 1, 'CompanyGuid': 'A', 'ResourceId': 1, 'WorkDate': '2024-03-04', 'WorkTimeCategoryId': 1, 'Hours': 3, 'TravelDistance': 10 },
+  'monthlyReportForRemote': [ { 'Id': 1, 'CompanyGuid': 'A', 'ResourceId': 1, 'WorkDate': '2024-03-04', 'WorkTimeCategoryId': 1, 'Hours': 3, 'TravelDistance': 10 },
                    { 'Id': 2, 'CompanyGuid': 'A', 'ResourceId': 1, 'WorkDate': '2024-03-04', 'WorkTimeCategoryId': 1, 'Hours': 5, 'TravelDistance': 4 },
                    { 'Id': 3, 'CompanyGuid': 'A', 'ResourceId': 1, 'WorkDate': '2024-03-04', 'WorkTimeCategoryId': 2, 'Hours': 1, 'CallRight': 1, 'CallRightType': 1 },
                    { 'Id': 4, 'CompanyGuid': 'A', 'ResourceId': 2, 'WorkDate': '2024-03-05', 'WorkTimeCategoryId': 1, 'Hours': 4 },
@@ -178,18 +178,15 @@ namespace RenviVel.Tests
             Assert.Empty(await client.WorkedHours.GetWorkedActivities(Guid.NewGuid()));
 
             var report = await client.WorkedHours.CalculateMonthlyReport(Day(2024, 3, 1));
-            Assert.Equal(new[] { "Bianchi Luca 04 Ordinario 8 14 ", "Bianchi Luca 04 Straordinario 1 0 Festivo", "Verdi Anna 05 Ordinario 4 0 " },
+            Assert.Equal(new[] { "Anna Verdi 05 Ordinario 4 0 ", "Luca Bianchi 04 Ordinario 8 14 ", "Luca Bianchi 04 Straordinario 1 0 Festivo" },
                 report.Select(r => $"{r.ResourceName} {r.WorkDate:dd} {r.WorkTimeCategoryName} {r.Hours:0} {r.TravelDistance:0} {r.CallRightName}"));
             Assert.Equal(new[] { "Festivo" }, (await client.WorkedHours.GetCallRightTypes()).Select(c => c.Name));
         }
 
         [Fact]
-        public async Task HumanResources_ReadById_SearchFiltered_UnknownIdThrows()
+        public async Task HumanResources_SearchFilteredAndPaged()
         {
             var client = await Login();
-            Assert.Equal("Verdi", (await client.HumanResources.GetHumanResource(2)).Resource.Surname);
-            Assert.Equal(404, (await Assert.ThrowsAsync<SwaggerException>(() => client.HumanResources.GetHumanResource(99))).StatusCode);
-
             Assert.Equal(new[] { 1 }, client.HumanResources.DetailedSearch(new ComplexUsersFilter { HintSearch = "bian" }).Select(r => r.Resource.Id));
             Assert.Equal(new[] { 1, 3 }, client.HumanResources.DetailedSearch(new ComplexUsersFilter { HintSearch = "bian", IncludeMaterialResources = true }).Select(r => r.Resource.Id));
             Assert.Equal(new[] { 1 }, client.HumanResources.DetailedSearch(new ComplexUsersFilter { WithServiceOrderAtDate = Day(2024, 4, 1) }).Select(r => r.Resource.Id));
@@ -232,17 +229,20 @@ namespace RenviVel.Tests
             Assert.Equal(404, ex.StatusCode);
         }
 
-        // The two routes are SuppliersArea's (issue10) and DocumentsArea's (issue8): drop Skip once both are merged.
-        [Fact(Skip = "needs Customers/GetCustomersForList (issue10) and Document/GetDocumentsForList (issue8)")]
-        public async Task CustomersListAndDocumentsOfARegister_Filtered()
+        // The routes are SuppliersArea's (issue10), DocumentsArea's (issue8) and WorkedHoursExportArea's (issue7):
+        // drop Skip once the three are merged.
+        [Fact(Skip = "needs Customers/GetCustomersForList (issue10), Document/GetDocumentsForList (issue8), HumanResources/GetHumanResource (issue7)")]
+        public async Task CustomersList_DocumentsOfARegister_HumanResourceById()
         {
             var client = await Login();
+            Assert.Equal("Furgone", (await client.HumanResources.GetHumanResource(3)).Resource.Name);
+            Assert.Equal(404, (await Assert.ThrowsAsync<SwaggerException>(() => client.HumanResources.GetHumanResource(99))).StatusCode);
             Assert.Equal("Condominio Aurora", (await client.Customers.SearchCustomer("aurora")).Name);
             Assert.Null(await client.Customers.SearchCustomer("beta"));
             Assert.Contains("Condominio Aurora", (await client.Customers.GetCustomersForList()).Select(c => c.Name));
             Assert.Empty(await client.Customers.GetCustomersForList("beta"));
 
-            Assert.Equal(new[] { 1, 5 }, (await client.Invoices.GetByVatRegisterId(1, null)).Select(d => d.Id).OrderBy(i => i));
+            Assert.Equal(new[] { 1, 2, 5 }, (await client.Invoices.GetByVatRegisterId(1, null)).Select(d => d.Id).OrderBy(i => i));
             Assert.Equal(new[] { 5 }, (await client.Invoices.GetByVatRegisterId(1, "9")).Select(d => d.Id));
         }
 

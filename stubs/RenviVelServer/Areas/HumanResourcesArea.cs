@@ -1,6 +1,6 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), human resources area, as
-// RenviVelHumanResourcesClient calls it:
-//   POST HumanResources/GetHumanResource    the human resource whose Resource.Id is Id (404 when unknown)
+// RenviVelHumanResourcesClient's DetailedSearch calls it (GetHumanResource, one by id, is
+// WorkedHoursExportArea's):
 //   POST HumanResources/GetHumanResources   ComplexUsersFilter: HintSearch in name, surname or
 //                                           serial number; deleted, disabled and material
 //                                           (ResourceType not 0) resources only when included;
@@ -8,8 +8,8 @@
 //                                           by surname and name, paged
 // Data key "humanResources": [HumanResource DTOs { "Resource": { "Id", "Name", "Surname",
 //   "Deleted", "Disabled", "ResourceType", "SerialNumber", ... }, "Orders": [{ "Id", "FromDate",
-//   "ToDate", "FkResource", ... }], "CompanyGuid" (optional) }]; the required values left out
-//   are sent as 0 / false.
+//   "ToDate", "FkResource", ... }], "CompanyGuid" (optional) }]   (shared with WorkedHoursExportArea);
+//   the required values left out are sent as 0 / false.
 using Newtonsoft.Json.Linq;
 
 namespace RenviVelServer.Areas
@@ -18,15 +18,6 @@ namespace RenviVelServer.Areas
     {
         public void Map(WebApplication app, Store store)
         {
-            app.MapPost(Wire.Desktop + "/HumanResources/GetHumanResource", async (HttpContext context) =>
-            {
-                var id = Wire.Value<int>(await Wire.ReadBody(context.Request), "Id");
-                var resource = store.ForCompany("humanResources", store.GetSession(context)).FirstOrDefault(r => Resource<int>(r, "Id") == id);
-                return resource == null
-                    ? Results.Text($"Risorsa {id} non trovata", statusCode: StatusCodes.Status404NotFound)
-                    : Wire.Json(Complete(resource));
-            });
-
             app.MapPost(Wire.Desktop + "/HumanResources/GetHumanResources", async (HttpContext context) =>
             {
                 var filter = await Wire.ReadBody(context.Request);

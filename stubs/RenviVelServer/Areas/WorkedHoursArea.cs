@@ -6,17 +6,20 @@
 //        task (or scanner); else false
 //   POST BarCodeScanner/GetWorkedActivities          what was recorded for AppGuid, by time
 //   POST WorkedHoursMonthlyReport/CalculateMonthlyReport   the company's worked hours of the month
-//        of Date, summed per resource, day, work time category and call right type
+//        of Date (as the caller wrote it), summed per resource, day, work time category and call
+//        right type, with the names of the resource, category and call right type
 //   GET  CallRightTypes/Get                          "callRightTypes"
 // Data keys:
 //   "barCodeScannerRegistry": [BarCodeScannerRegistry DTOs { "Id", "AppGuid", "ResourceId",
 //                 "TaskId", "BarCodeScannerId", "ActionType" (TaskStart, TaskEnd, BreakStart,
 //                 BreakEnd, ResourceRegistered, ResourceUnregistered), "ActionDateTime", "CompanyGuid" }]
-//   "workedHours": [{ "Id", "ResourceId", "WorkDate", "WorkTimeCategoryId", "Hours", "TravelDistance",
-//                 "Away", "BusinessManagement", "CallRight", "CallRightType", "CompanyGuid" (optional) }]
+//   "monthlyReportForRemote": the worked hours, WorkedHoursExportArea's records { "ResourceId",
+//                 "WorkDate" (a day), "WorkTimeCategoryId", "Hours", "TravelDistance", and here also
+//                 "Away", "BusinessManagement", "CallRight", "CallRightType" }
 //   "callRightTypes": [CallRightType DTOs { "Id", "Name", "CompanyGuid" (optional) }]
-//   names in the report: "humanResources" (HumanResourcesArea), "workTimeCategories" ("Id", "Name"),
-//   "callRightTypes"
+//   names in the report, where a record has none: "humanResources", "workTimeCategories" ("Id",
+//   "Name"), "callRightTypes"
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace RenviVelServer.Areas
@@ -49,22 +52,25 @@ namespace RenviVelServer.Areas
             app.MapPost(Wire.Desktop + "/WorkedHoursMonthlyReport/CalculateMonthlyReport", async (HttpContext context) =>
             {
                 var session = store.GetSession(context);
-                var date = Wire.Value<DateTimeOffset>(await Wire.ReadBody(context.Request), "Date");
+                using var reader = new StreamReader(context.Request.Body);
+                var body = JsonConvert.DeserializeObject<JObject>(await reader.ReadToEndAsync(),
+                    new JsonSerializerSettings { DateParseHandling = DateParseHandling.DateTimeOffset });
+                var date = Wire.Value<DateTimeOffset>(body, "Date");
                 var resources = store.ForCompany("humanResources", session).Select(r => Wire.Value<JObject>(r, "Resource"))
-                    .GroupBy(r => Wire.Value<int>(r, "Id")).ToDictionary(g => g.Key, g => $"{Wire.Value<string>(g.First(), "Surname")} {Wire.Value<string>(g.First(), "Name")}".Trim());
+                    .GroupBy(r => Wire.Value<int>(r, "Id")).ToDictionary(g => g.Key, g => $"{Wire.Value<string>(g.First(), "Name")} {Wire.Value<string>(g.First(), "Surname")}".Trim());
                 var categories = Names(store.ForCompany("workTimeCategories", session));
                 var callRights = Names(store.ForCompany("callRightTypes", session));
-                var records = store.ForCompany("workedHours", session)
-                    .Where(h => Wire.Value<DateTimeOffset>(h, "WorkDate").Year == date.Year && Wire.Value<DateTimeOffset>(h, "WorkDate").Month == date.Month)
-                    .GroupBy(h => (Resource: Wire.Value<int>(h, "ResourceId"), Day: Wire.Value<DateTimeOffset>(h, "WorkDate").Date,
+                var records = store.ForCompany("monthlyReportForRemote", session)
+                    .Where(h => Wire.Value<DateTime>(h, "WorkDate").Year == date.Year && Wire.Value<DateTime>(h, "WorkDate").Month == date.Month)
+                    .GroupBy(h => (Resource: Wire.Value<int>(h, "ResourceId"), Day: Wire.Value<DateTime>(h, "WorkDate").Date,
                         Category: Wire.Value<int?>(h, "WorkTimeCategoryId"), CallRight: Wire.Value<int?>(h, "CallRightType")))
                     .Select(g => new JObject
                     {
                         ["ResourceId"] = g.Key.Resource,
-                        ["ResourceName"] = resources.GetValueOrDefault(g.Key.Resource),
-                        ["WorkDate"] = new DateTimeOffset(g.Key.Day),
+                        ["ResourceName"] = Wire.Value<string>(g.First(), "ResourceName") ?? resources.GetValueOrDefault(g.Key.Resource),
+                        ["WorkDate"] = new DateTimeOffset(DateTime.SpecifyKind(g.Key.Day, DateTimeKind.Unspecified), date.Offset),
                         ["WorkTimeCategoryId"] = g.Key.Category,
-                        ["WorkTimeCategoryName"] = g.Key.Category == null ? null : categories.GetValueOrDefault(g.Key.Category.Value),
+                        ["WorkTimeCategoryName"] = Wire.Value<string>(g.First(), "WorkTimeCategoryName") ?? (g.Key.Category == null ? null : categories.GetValueOrDefault(g.Key.Category.Value)),
                         ["Hours"] = g.Sum(h => Wire.Value<decimal>(h, "Hours")),
                         ["TravelDistance"] = g.Sum(h => Wire.Value<decimal>(h, "TravelDistance")),
                         ["Away"] = g.Max(h => Wire.Value<int>(h, "Away")),
