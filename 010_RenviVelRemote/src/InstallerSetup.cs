@@ -29,7 +29,8 @@ namespace RenviVel.Remote
 
             try
             {
-                var path = this.Context.Parameters["assemblyPath"];
+                // Mono's installutil gives the installer no Context: the installer's own assembly is the exe.
+                var path = this.Context?.Parameters["assemblyPath"] ?? typeof(InstallerSetup).Assembly.Location;
                 var configFilePath = path + ".config";
 
                 var doc = new XmlDocument();
