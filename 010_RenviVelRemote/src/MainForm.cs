@@ -51,12 +51,14 @@ namespace RenviVel.Remote
         }
 
         /// <summary>
-        /// Only the plug-ins that the user's enabled features allow get a button.
+        /// Only the plug-ins that the user's enabled features allow get a button; the features
+        /// are those of the current company.
         /// </summary>
         void LoadPlugins()
         {
             var iconsFont = m_fontManager.GetFont(ICONS_FONT);
 
+            pnlPlugins.Controls.Clear();
             foreach (var plugin in m_plugins.Where(p => p.IsAuthorized(m_client.EnabledFeatures)))
             {
                 pnlPlugins.Controls.Add(CreatePluginButton(plugin, iconsFont));
@@ -138,6 +140,10 @@ namespace RenviVel.Remote
                 {
                     foreach (var plugin in m_plugins)
                         plugin.OnCompanyChanged();
+
+                    if (m_currentPlugin != null && !m_currentPlugin.IsAuthorized(m_client.EnabledFeatures))
+                        CloseCurrentPlugin();
+                    LoadPlugins();
                 }
                 else
                 {
