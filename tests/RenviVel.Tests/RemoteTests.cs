@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
@@ -73,6 +74,27 @@ namespace RenviVel.Tests
         }
 
         /// <summary>
+        /// Runs the window's awaited continuations on the test's thread, where the window lives
+        /// (Mono's WindowsFormsSynchronizationContext posts to the thread that first used it).
+        /// </summary>
+        class TestThreadContext : SynchronizationContext
+        {
+            readonly BlockingCollection<Action> m_queue = new BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state) => m_queue.Add(() => d(state));
+
+            public void RunUntil(Func<bool> done, TimeSpan timeout)
+            {
+                var deadline = DateTime.UtcNow + timeout;
+                while (!done() && DateTime.UtcNow < deadline)
+                {
+                    if (m_queue.TryTake(out var action, 50))
+                        action();
+                }
+            }
+        }
+
+        /// <summary>
         /// The program's container with a client of the stand-in (it takes the place of the one
         /// the RenviVelUrl setting would give), logged in as the login window does, and a plug-in
         /// that no feature allows.
@@ -125,15 +147,15 @@ namespace RenviVel.Tests
             {
                 try
                 {
-                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                     using (var form = Program.CreateMainForm(container))
                     {
                         var companies = (ComboBox)form.Controls.Find("cmbCompany", true)[0];
+                        // Set after the controls exist: creating them installs WinForms' context.
+                        var context = new TestThreadContext();
+                        SynchronizationContext.SetSynchronizationContext(context);
                         companies.SelectedIndex = 1;
 
-                        var deadline = DateTime.UtcNow.AddSeconds(30);
-                        while (!(plugin.CompanyChanged.IsSet && companies.Enabled) && DateTime.UtcNow < deadline)
-                            Application.DoEvents();
+                        context.RunUntil(() => plugin.CompanyChanged.IsSet && companies.Enabled, TimeSpan.FromSeconds(30));
 
                         Assert.True(plugin.CompanyChanged.IsSet, "OnCompanyChanged was not called:\n" + m_server.Output);
                         Assert.Equal(Guid.Parse(RemoteServer.CompanyB), client.CurrentCompanyGuid);
