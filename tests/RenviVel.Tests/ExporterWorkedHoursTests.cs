@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Globalization;
@@ -128,21 +129,35 @@ namespace RenviVel.Tests
     { 'ResourceId': 4, 'WorkDate': '2025-06-02T00:00:00', 'WorkTimeCategoryId': 1, 'Hours': 8, 'TravelDistance': 0, 'FkServiceOrder': 7 } ]
 }";
 
-        // Runs the panel's work as the program does: continuations come back through the message loop.
-        static void Pump(Task task)
+        // Runs the awaited continuations on the test's thread, as the program's message loop does
+        // (Mono's WinForms context would post them to the first thread that used WinForms).
+        class Continuations : SynchronizationContext
         {
-            while (!task.IsCompleted)
+            readonly BlockingCollection<Action> m_queue = new BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state) => m_queue.Add(() => d(state));
+
+            public T Run<T>(Func<Task<T>> work)
             {
-                Application.DoEvents();
-                Thread.Sleep(10);
+                SetSynchronizationContext(this);
+                var task = work();
+                var deadline = DateTime.UtcNow.AddSeconds(60);
+                while (!task.IsCompleted && DateTime.UtcNow < deadline)
+                {
+                    if (m_queue.TryTake(out var action, 50))
+                        action();
+                }
+                Assert.True(task.IsCompleted, "timed out");
+                return task.GetAwaiter().GetResult();
             }
-            task.GetAwaiter().GetResult();
         }
 
         [Fact]
         public void Panel_LoadsTheMonthIntoHourBucketsAndKeepsEditsUntilExport()
         {
             var culture = Thread.CurrentThread.CurrentCulture;
+            var context = SynchronizationContext.Current;
+            var continuations = new Continuations();
             Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT"); // CostoKm is parsed with a decimal comma
             using (var server = new StandInServer(ServerData))
             using (var form = new Form())
@@ -150,9 +165,7 @@ namespace RenviVel.Tests
                 try
                 {
                     var client = new RenviVelClient(server.BaseUrl);
-                    var login = client.Login("anna", "pw", "1.0.0");
-                    Pump(login);
-                    Assert.True(login.Result);
+                    Assert.True(continuations.Run(() => client.Login("anna", "pw", "1.0.0")));
                     var plugin = new ExporterPlugin(client);
                     var panel = (ExporterWorkedHoursUI)plugin.Create();
                     form.Controls.Add(panel);
@@ -160,7 +173,7 @@ namespace RenviVel.Tests
                     ((DateTimePicker)panel.Controls.Find("dtpMonth", true)[0]).Value = new DateTime(2025, 5, 20);
                     ((NumericUpDown)panel.Controls.Find("nudKmCost", true)[0]).Value = 0.5m;
 
-                    Pump(panel.LoadWorkedHours());
+                    continuations.Run(async () => { await panel.LoadWorkedHours(); return true; });
 
                     // default salary, overtime, absence, other (with its call right); km money at 0.5
                     Assert.Equal(new[] { (8m, 0m, 0m, 0m, 0, 5m), (0m, 2m, 0m, 0m, 0, 0m), (0m, 0m, 8m, 0m, 0, 0m), (0m, 0m, 0m, 3m, 2, 10m) },
@@ -178,6 +191,7 @@ namespace RenviVel.Tests
                 finally
                 {
                     Thread.CurrentThread.CurrentCulture = culture;
+                    SynchronizationContext.SetSynchronizationContext(context);
                 }
             }
         }
