@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
+using System.Net.Http;
 using ClosedXML.Excel;
+using RenviVel.ActivitiesImporterPlugin.Interfaces;
+using RenviVel.Clients;
+using RenviVel.Contracts;
 using RenviVel.ActivitiesImporterPlugin.Factory;
 using RenviVel.ActivitiesImporterPlugin.Importers;
 using RenviVel.ActivitiesImporterPlugin.Readers;
@@ -140,6 +146,103 @@ namespace RenviVel.Tests
             var image = Convert.FromBase64String((string)table.Rows[0]["Immagine"]);
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, new[] { image[0], image[1] }); // the picture as JPEG
             Assert.Equal(table.Rows[0]["Immagine"], table.Rows[2]["Immagine"]);
+        }
+    }
+
+    public class ActivitiesImporterServer : StandInServer
+    {
+        public const string Company = "6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01";
+
+        // Job order 10 with workflow 20 (VeltaVia) and 21/22 (ZenraLin mode 0/2), each of these
+        // two holding a COIBENTAZIONE task with one budget row.
+        public ActivitiesImporterServer() : base(@"{
+  'minimumRemoteVersion': '1.0.0',
+  'companies': [ { 'IdCompany': 1, 'CompanyGUID': '" + Company + @"', 'RagioneSociale': 'Alfa S.r.l.' } ],
+  'users': [ { 'UserId': 7, 'UserName': 'mario.rossi', 'Password': 'segreta', 'DefaultCompanyGuid': '" + Company + @"',
+      'Companies': [ { 'CompanyGuid': '" + Company + @"', 'Features': [ 'ActivitiesImporter_Start' ] } ] } ],
+  'jobOrders': [ { 'JobOrderId': 10, 'Name': 'C-001', 'CompanyGuid': '" + Company + @"' } ],
+  'workflows': [ { 'Id': 20, 'JobOrderId': 10, 'Title': 'Telai', 'Multiplier': 1, 'ActivitiesProgressAmountMode': 2 },
+                 { 'Id': 21, 'JobOrderId': 10, 'Title': 'Cantiere A' }, { 'Id': 22, 'JobOrderId': 10, 'Title': 'Cantiere B' } ],
+  'roles': [ { 'IdUserCharacter': 3, 'Description': 'Posatore', 'Eliminato': 0, 'ResourceType': 0 } ],
+  'tasks': [ { 'Id': 1, 'Title': 'COIBENTAZIONE', 'RelatedWorkFlow': 21, 'EstimatedBudgetRows': [ { 'Type': 'EWK', 'Amount': 8 } ] },
+             { 'Id': 2, 'Title': 'COIBENTAZIONE', 'RelatedWorkFlow': 22, 'EstimatedBudgetRows': [ { 'Type': 'EWK', 'Amount': 8 } ] } ]
+}")
+        {
+        }
+    }
+
+    public class ActivitiesImportTests : IClassFixture<ActivitiesImporterServer>
+    {
+        private readonly RenviVelClient m_client;
+
+        public ActivitiesImportTests(ActivitiesImporterServer server)
+        {
+            m_client = new RenviVelClient(server.BaseUrl);
+            Assert.True(m_client.Login("mario.rossi", "segreta", "1.0.0").GetAwaiter().GetResult());
+        }
+
+        private IActivityImporterConfiguration Configuration(string file)
+        {
+            var factory = new ImporterFactory();
+            factory.RegisterImporter(new ZenraLinImporter(m_client, null), new ZenraLinReader());
+            factory.RegisterImporter(new VeltaViaImporter(m_client, null), new VeltaViaReader());
+            return factory.GetImporterConfiguration(file);
+        }
+
+        private List<TodoListTaskEx> Tasks(int workflowId)
+        {
+            var http = new HttpClient();
+            http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", m_client.JwtToken);
+            return new TodoListTaskClient(http) { BaseUrl = m_client.BaseUrl }.GetTasksAsync(new TasksFilters { Count = 100, ResourcesGroup = -1, WorkflowsIds = new List<int> { workflowId } }).GetAwaiter().GetResult();
+        }
+
+        [Fact]
+        public void VeltaVia_CreatesTasksWithBudgetRowsAndSetsTheWorkflowMultiplier()
+        {
+            var file = ActivitiesImporterTests.VeltaViaSheet(true);
+            var configuration = Configuration(file);
+            var table = configuration.Read(file, out var workUnitPrice);
+
+            Assert.True(configuration.ImportActivities(table, workUnitPrice, 3, 10, 20, 5, true, "Progettazione", 0));
+
+            var tasks = Tasks(20);
+            Assert.Equal(new[] { "Progettazione", "Taglio", "Ferramenta Rossi - Telaio" }, tasks.Select(t => t.Title));
+            Assert.Empty(tasks[0].EstimatedBudgetRows);
+            Assert.Equal(2, tasks[0].ActivitiesProgressAmountMode);
+            // C&V: 2 pieces at 120 are 4 hours at the work price of 60, times the 5 pieces made.
+            var work = tasks[1].EstimatedBudgetRows.Single();
+            Assert.Equal(("EWK", 4m, 60m, 240m, 10m, 3), (work.Type, work.Amount, work.UnitCost, work.Cost, work.Multiplier, work.EntityKeyId));
+            Assert.Equal((20m, 10m, new DateTimeOffset(new DateTime(2024, 5, 1))), (tasks[1].Duration, tasks[1].Multiplier, tasks[1].DueDate.Value));
+            Assert.Equal("10", tasks[1].Tags.Single(t => t.Field == "JOBORDER").Value);
+            var external = tasks[2].EstimatedBudgetRows.Single();
+            Assert.Equal(("EPC", 1m, 10m, 30m, 15m, 1, "LAVORAZIONE ESTERNA"), (external.Type, external.Amount, external.UnitCost, external.Cost, external.Multiplier, external.EntityKeyId, external.Description));
+            Assert.Equal(0m, tasks[2].Duration);
+            var workflow = m_client.Todolist.GetWorkflow(20).GetAwaiter().GetResult();
+            Assert.Equal(5m, workflow.Multiplier);
+            Assert.StartsWith("<p><img src=\"data:image/jpeg;base64,", workflow.Description);
+        }
+
+        [Theory]
+        [InlineData(0, 21)]
+        [InlineData(2, 22)]
+        public void ZenraLin_GroupsRowsByWorkCodeIntoNewOrReplacedTasks(int mode, int workflowId)
+        {
+            var file = ActivitiesImporterTests.ZenraLinSheet(("Pareti", "CB", 10, 5, 60, 0.2m), ("Porte", "IF", 2, 50, 0, 0), ("Soffitto", "CB", 4, 0, 30, 0));
+            var configuration = Configuration(file);
+            var table = configuration.Read(file, out var workUnitPrice);
+
+            Assert.True(configuration.ImportActivities(table, workUnitPrice, 3, 10, workflowId, 0, false, null, mode));
+
+            var tasks = Tasks(workflowId);
+            var expected = mode == 0 ? new[] { ("COIBENTAZIONE", 1), ("COIBENTAZIONE", 5), ("INFISSI", 2) } : new[] { ("COIBENTAZIONE", 5), ("INFISSI", 2) };
+            Assert.Equal(expected, tasks.Select(t => (t.Title, t.EstimatedBudgetRows.Count)));
+            var cb = tasks.Single(t => t.Title == "COIBENTAZIONE" && t.EstimatedBudgetRows.Count == 5);
+            Assert.Equal(mode == 2, cb.Id == workflowId - 20);
+            Assert.Equal(new[] { "LAVORO - Pareti", "COSTO UNITARIO - Pareti", "SFRIDI - Pareti", "LAVORO - Soffitto", "SFRIDI - Soffitto" }, cb.EstimatedBudgetRows.Select(r => r.Description));
+            // 10 units of 60 labour at a work price of 30 are 20 hours, priced with the 20% markup.
+            var work = cb.EstimatedBudgetRows[0];
+            Assert.Equal((20m, 30m, 600m, 36m, 720m, 3, 0.2m), (work.Amount, work.UnitCost, work.Cost, work.UnitPrice, work.Price, work.EntityKeyId, work.Markup));
+            Assert.Equal(24m, cb.Duration);
         }
     }
 }
