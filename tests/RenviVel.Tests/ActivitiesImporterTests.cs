@@ -163,7 +163,8 @@ namespace RenviVel.Tests
   'jobOrders': [ { 'JobOrderId': 10, 'Name': 'C-001', 'CompanyGuid': '" + Company + @"' } ],
   'workflows': [ { 'Id': 20, 'JobOrderId': 10, 'Title': 'Telai', 'Multiplier': 1, 'ActivitiesProgressAmountMode': 2 },
                  { 'Id': 21, 'JobOrderId': 10, 'Title': 'Cantiere A' }, { 'Id': 22, 'JobOrderId': 10, 'Title': 'Cantiere B' } ],
-  'roles': [ { 'IdUserCharacter': 3, 'Description': 'Posatore', 'Eliminato': 0, 'ResourceType': 0 } ],
+  'roles': [ { 'IdUserCharacter': 3, 'Description': 'Posatore', 'Eliminato': 0, 'ResourceType': 0, 'Cost': 30, 'UseCostInsteadOfMediumCost': false, 'IsDefault': 1, 'DefaultCallRightType': 0, 'DefaultWorkTimeCategory': 0 },
+             { 'IdUserCharacter': 4, 'Description': 'Ex posatore', 'Eliminato': 1, 'ResourceType': 0, 'Cost': 30, 'UseCostInsteadOfMediumCost': false, 'IsDefault': 0, 'DefaultCallRightType': 0, 'DefaultWorkTimeCategory': 0 } ],
   'tasks': [ { 'Id': 1, 'Title': 'COIBENTAZIONE', 'RelatedWorkFlow': 21, 'EstimatedBudgetRows': [ { 'Type': 'EWK', 'Amount': 8 } ] },
              { 'Id': 2, 'Title': 'COIBENTAZIONE', 'RelatedWorkFlow': 22, 'EstimatedBudgetRows': [ { 'Type': 'EWK', 'Amount': 8 } ] } ]
 }")
@@ -202,8 +203,12 @@ namespace RenviVel.Tests
             var file = ActivitiesImporterTests.VeltaViaSheet(true);
             var configuration = Configuration(file);
             var table = configuration.Read(file, out var workUnitPrice);
+            // The ids come from the lists the panel shows.
+            var jobOrder = m_client.JobOrders.GetJobOrdersList().GetAwaiter().GetResult().Single();
+            var workflowId = m_client.JobOrders.GetWorkflowsList(jobOrder.JobOrderId, "telai").GetAwaiter().GetResult().Single().Id;
+            var role = m_client.Roles.GetRoles().GetAwaiter().GetResult().Single();
 
-            Assert.True(configuration.ImportActivities(table, workUnitPrice, 3, 10, 20, 5, true, "Progettazione", 0));
+            Assert.True(configuration.ImportActivities(table, workUnitPrice, role.IdUserCharacter, jobOrder.JobOrderId, workflowId, 5, true, "Progettazione", 0));
 
             var tasks = Tasks(20);
             Assert.Equal(new[] { "Progettazione", "Taglio", "Ferramenta Rossi - Telaio" }, tasks.Select(t => t.Title));

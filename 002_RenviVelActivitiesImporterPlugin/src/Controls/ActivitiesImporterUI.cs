@@ -48,12 +48,13 @@ namespace RenviVel.ActivitiesImporterPlugin.Controls
         }
 
         /// <summary>
-        /// Reloads job orders and roles; the job order chosen before stays chosen when it is
-        /// still in the list, and its workflows are loaded again.
+        /// Reloads job orders and roles; the job order and role chosen before stay chosen when they
+        /// are still in the lists, and the job order's workflows are loaded again.
         /// </summary>
         async Task LoadLists()
         {
             var selectedJobOrderId = (cmbJobOrders.SelectedItem as JobOrderForUI)?.Id;
+            var selectedRoleId = (cmbRoles.SelectedItem as RoleForUI)?.Id;
             try
             {
                 var jobOrders = await m_client.JobOrders.GetJobOrdersList();
@@ -66,6 +67,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Controls
                 cmbRoles.Items.AddRange(roles.Select(r => new RoleForUI(r)).ToArray());
 
                 cmbJobOrders.SelectedItem = cmbJobOrders.Items.Cast<JobOrderForUI>().FirstOrDefault(j => j.Id == selectedJobOrderId);
+                cmbRoles.SelectedItem = cmbRoles.Items.Cast<RoleForUI>().FirstOrDefault(r => r.Id == selectedRoleId);
             }
             catch (Exception ex)
             {
