@@ -420,7 +420,7 @@ namespace RenviVel.Contracts
     public class INVOICE_PricesValidations { }
     public class ImageType { }
     public class ImportImbalanceKey { }
-    public class ImportInvoicesRequest { }
+    public class ImportInvoicesRequest { public System.Collections.Generic.List<ImportedInvoice> Invoices { get; set; } }
     public class InboundConfiguration { }
     public class InboundConfigurationId { }
     public class InboundConfigurationWithQuestionnaireName { }
@@ -510,7 +510,7 @@ namespace RenviVel.Contracts
     public class OpUnitsAllocatedHours { }
     public class OperationalUnit { }
     public class OperationalUnitIdRequest { }
-    public class OrganizationalUnit { }
+    public class OrganizationalUnit { public System.Collections.Generic.List<Metadato> Metadati { get; set; } = new System.Collections.Generic.List<Metadato>(); }
     public class OuWorkingHours { }
     public class OuWorkingHoursRequest { }
     public class PagedTrustsRequest { }
@@ -681,7 +681,7 @@ namespace RenviVel.Contracts
     public class TipoAspettoDdt { }
     public class TipoCausaleDdt { }
     public class TipoMetadato { }
-    public class TipoPagamento { }
+    public class TipoPagamento { public int IdTipoPagamento { get; set; } public string Descrizione { get; set; } }
     public class TipoPorto { }
     public class TipoTrasportoDdt { }
     public class TodoListTask { }
