@@ -1,0 +1,126 @@
+// Stand-in RenviVel server (stubs/RenviVelServer), area of the invoice importer (006), as it
+// reaches it through SettingsService.Load and RenviVelInvoiceImporterClient:
+//   GET  VatRegister/Get                 "vatRegisters"     (RegistroIVA: IdRegistroIVA, NomeRegistroIVA,
+//                                                            TipoDocumento 0 invoices / 1 DDT, TipiFatture,
+//                                                            Prefisso, Suffisso, Stato 1 = enabled)
+//   GET  IvaMode/Get                     "vatTypes"         (TipoIVA: IdTipoIVA, CodiceIVA, Descrizione, Iva, ...)
+//   GET  ExpireMode/Get                  "paymentDeadlines" (TipoScadenza: IdTipoScadenza, Descrizione, ...)
+//   GET  PaymentMode/Get                 "paymentTypes"     (TipoPagamento: IdTipoPagamento, Descrizione)
+//   POST Offset/GetOffsetsLeafs          "offsetLeaves"     (Skip/Count applied)
+//   POST InvoiceImporter/Post            stores each ImportedInvoice as an item of "documents"
+// Every item may carry "CompanyGuid" (else it is shared by all companies). A document of
+// "documents" has DocumentForList's properties (Id, EntityType, FKRegister, Number, Date,
+// CustomerName, TotalInDocumentCurrency) plus CompanyGuid and the import's CustomerCode,
+// FKPaymentType, FKExpiryType and Rows; Document/GetDocumentsForList (DocumentsArea) reads them.
+using Newtonsoft.Json.Linq;
+
+namespace RenviVelServer.Areas
+{
+    public class InvoiceImporterArea : IArea
+    {
+        public void Map(WebApplication app, Store store)
+        {
+            app.MapGet(Wire.Desktop + "/VatRegister/Get", (HttpContext context) =>
+                Wire.Json(new JArray(store.ForCompany("vatRegisters", store.GetSession(context)))));
+
+            app.MapGet(Wire.Desktop + "/IvaMode/Get", (HttpContext context) =>
+                Wire.Json(new JArray(store.ForCompany("vatTypes", store.GetSession(context)))));
+
+            app.MapGet(Wire.Desktop + "/ExpireMode/Get", (HttpContext context) =>
+                Wire.Json(new JArray(store.ForCompany("paymentDeadlines", store.GetSession(context)))));
+
+            app.MapGet(Wire.Desktop + "/PaymentMode/Get", (HttpContext context) =>
+                Wire.Json(new JArray(store.ForCompany("paymentTypes", store.GetSession(context)))));
+
+            app.MapPost(Wire.Desktop + "/Offset/GetOffsetsLeafs", async (HttpContext context) =>
+            {
+                var body = await Wire.ReadBody(context.Request);
+                var leaves = store.ForCompany("offsetLeaves", store.GetSession(context))
+                    .Skip(Wire.Value<int>(body, "Skip"))
+                    .Take(Wire.Value<int?>(body, "Count") ?? int.MaxValue);
+                return Wire.Json(new JArray(leaves));
+            });
+
+            app.MapPost(Wire.Desktop + "/InvoiceImporter/Post", async (HttpContext context) =>
+            {
+                var session = store.GetSession(context);
+                var invoices = (Wire.Value<JArray>(await Wire.ReadBody(context.Request), "Invoices") ?? new JArray()).OfType<JObject>().ToList();
+                var registers = Ids(store, session, "vatRegisters", "IdRegistroIVA");
+                var vatTypes = store.ForCompany("vatTypes", session).ToDictionary(v => Wire.Value<int>(v, "IdTipoIVA"), v => Wire.Value<decimal>(v, "Iva"));
+
+                // Everything is checked before anything is stored: one bad invoice stores none.
+                foreach (var invoice in invoices)
+                {
+                    var rows = Rows(invoice);
+                    var error = Unknown(registers, Wire.Value<int?>(invoice, "FKRegister"), "registro IVA", false)
+                        ?? Unknown(Ids(store, session, "paymentTypes", "IdTipoPagamento"), Wire.Value<int?>(invoice, "FKPaymentType"), "tipo pagamento", true)
+                        ?? Unknown(Ids(store, session, "paymentDeadlines", "IdTipoScadenza"), Wire.Value<int?>(invoice, "FKExpiryType"), "tipo scadenza", true)
+                        ?? rows.Select(r => Unknown(vatTypes.Keys.ToHashSet(), Wire.Value<int?>(r, "FKVatType"), "tipo IVA", true)
+                            ?? Unknown(registers, Wire.Value<int?>(r, "FKDDTRegister"), "registro DDT", true)).FirstOrDefault(e => e != null);
+                    if (error != null)
+                        return Results.Text($"Fattura {Wire.Value<string>(invoice, "Number")}: {error}", statusCode: StatusCodes.Status400BadRequest);
+                }
+
+                var documents = store.Get("documents");
+                foreach (var invoice in invoices)
+                {
+                    var rows = Rows(invoice);
+                    var document = new JObject
+                    {
+                        ["CompanyGuid"] = session.CompanyGuid,
+                        ["EntityType"] = "Invoice",
+                        ["FKRegister"] = invoice["FKRegister"],
+                        ["Number"] = invoice["Number"],
+                        ["Date"] = invoice["Date"],
+                        ["CustomerCode"] = invoice["CustomerCode"],
+                        ["CustomerName"] = invoice["CustomerBusinessName"],
+                        ["FKPaymentType"] = invoice["FKPaymentType"],
+                        ["FKExpiryType"] = invoice["FKExpiryType"],
+                        // Rows' amounts with their VAT.
+                        ["TotalInDocumentCurrency"] = rows.Sum(r =>
+                        {
+                            var vatType = Wire.Value<int?>(r, "FKVatType");
+                            var vat = vatType == null ? 0 : vatTypes[vatType.Value];
+                            return Math.Round(Wire.Value<decimal>(r, "Quantity") * Wire.Value<decimal>(r, "Price") * (100 + vat) / 100, 2);
+                        }),
+                        ["Rows"] = new JArray(rows),
+                    };
+
+                    // Importing an invoice again (same register, number and date) replaces it.
+                    lock (documents)
+                    {
+                        var existing = store.ForCompany("documents", session).FirstOrDefault(d =>
+                            Wire.Value<int>(d, "FKRegister") == Wire.Value<int>(document, "FKRegister")
+                            && Wire.Value<string>(d, "Number") == Wire.Value<string>(document, "Number")
+                            && Wire.Value<DateTimeOffset>(d, "Date") == Wire.Value<DateTimeOffset>(document, "Date"));
+                        if (existing != null)
+                        {
+                            document["Id"] = existing["Id"];
+                            existing.Replace(document);
+                        }
+                        else
+                            store.Add("documents", document);
+                    }
+                }
+                return Wire.Json(null);
+            });
+        }
+
+        static List<JObject> Rows(JObject invoice)
+        {
+            return (Wire.Value<JArray>(invoice, "Rows") ?? new JArray()).OfType<JObject>().ToList();
+        }
+
+        static HashSet<int> Ids(Store store, Session session, string key, string idName)
+        {
+            return store.ForCompany(key, session).Select(i => Wire.Value<int>(i, idName)).ToHashSet();
+        }
+
+        /// <summary>The error for an id the company lacks (a missing id is one when not optional), else null.</summary>
+        static string Unknown(HashSet<int> ids, int? id, string what, bool optional)
+        {
+            if (id == null) return optional ? null : $"{what} mancante";
+            return ids.Contains(id.Value) ? null : $"{what} {id} sconosciuto";
+        }
+    }
+}
