@@ -420,7 +420,7 @@ namespace RenviVel.Contracts
     public class INVOICE_PricesValidations { }
     public class ImageType { }
     public class ImportImbalanceKey { }
-    public class ImportInvoicesRequest { }
+    public class ImportInvoicesRequest { public System.Collections.Generic.List<ImportedInvoice> Invoices { get; set; } }
     public class InboundConfiguration { }
     public class InboundConfigurationId { }
     public class InboundConfigurationWithQuestionnaireName { }
@@ -510,7 +510,7 @@ namespace RenviVel.Contracts
     public class OpUnitsAllocatedHours { }
     public class OperationalUnit { public int Id { get; set; } public string Name { get; set; } }
     public class OperationalUnitIdRequest { }
-    public class OrganizationalUnit { }
+    public class OrganizationalUnit { public System.Collections.Generic.List<Metadato> Metadati { get; set; } = new System.Collections.Generic.List<Metadato>(); }
     public class OuWorkingHours { }
     public class OuWorkingHoursRequest { }
     public class PagedTrustsRequest { public int CustomerId { get; set; } public int Skip { get; set; } public int Count { get; set; } }
@@ -681,7 +681,7 @@ namespace RenviVel.Contracts
     public class TipoAspettoDdt { }
     public class TipoCausaleDdt { public int IdTipoCausaleDdt { get; set; } public string Descrizione { get; set; } public int Eliminato { get; set; } }
     public class TipoMetadato { }
-    public class TipoPagamento { }
+    public class TipoPagamento { public int IdTipoPagamento { get; set; } public string Descrizione { get; set; } }
     public class TipoPorto { }
     public class TipoTrasportoDdt { }
     public class TodoListTask { public int Id { get; set; } public int CreatedBy { get; set; } public string Title { get; set; } public System.Collections.Generic.List<EstimatedBudgetForTask> EstimatedBudgetRows { get; set; } public decimal Duration { get; set; } public System.DateTimeOffset? DueDate { get; set; } public int TaskBoardStatus { get; set; } public int RelatedWorkFlow { get; set; } public int ActivitiesProgressAmountMode { get; set; } public decimal Multiplier { get; set; } public string MultiplierUnitOfMeasure { get; set; } public System.Collections.Generic.List<TodoListTaskTag> Tags { get; set; } }
