@@ -481,7 +481,7 @@ namespace RenviVel.Contracts
     public class ManageExpensesEventsRequest { }
     public class ManualAllocation { }
     public class ManualAllocationsNumberPerDay { }
-    public class Manufacturer { }
+    public class Manufacturer { public int Id { get; set; } public string Code { get; set; } public string Name { get; set; } }
     public class ManufacturerAlias { }
     public class ManufacturerAliasEx
     {
@@ -599,7 +599,7 @@ namespace RenviVel.Contracts
     public class SaveSampleRequest { }
     public class SaveUserPreferredConfigurationRequest { }
     public class SaveWizardStepRequest { }
-    public class Scadenza { }
+    public class Scadenza { public int IdScadenza { get; set; } public int FKFattura { get; set; } public decimal Importo { get; set; } }
     public class ScannerRequest { public System.Guid AppGuid { get; set; } public int ResourceId { get; set; } public int BarCodeScannerId { get; set; } public System.DateTimeOffset ActionDateTime { get; set; } }
     public class ScheduleForList { }
     public class SearchCatalogsByManufacturerRequest { }

@@ -5,7 +5,14 @@
 //                                                            Prefisso, Suffisso, Stato 1 = enabled)
 //   GET  IvaMode/Get                     "vatTypes"         (TipoIVA: IdTipoIVA, CodiceIVA, Descrizione, Iva, ...)
 //   GET  ExpireMode/Get                  "paymentDeadlines" (TipoScadenza: IdTipoScadenza, Descrizione, ...)
+//   GET  ExpireMode/GetExpireModeById?key  the one of IdTipoScadenza key (none: 204)
 //   GET  PaymentMode/Get                 "paymentTypes"     (TipoPagamento: IdTipoPagamento, Descrizione)
+//   GET  PaymentMode/GetPaymentModeById?key  the one of IdTipoPagamento key (none: 204)
+//   POST Schedule/CreateSchedules        "schedules"        (Scadenza: IdScadenza, FKFattura, Importo): stores
+//                                                            SchedulesToUpdate (IdScadenza 0: new id; unknown
+//                                                            IdScadenza: 404; FKFattura not a document: 400)
+//   POST Schedule/DeleteSchedulesForInvoice  removes the "schedules" of FKFattura InvoiceId
+//   POST ScheduleState/GetSchedulesStates  "scheduleStates" (ScheduleState: IdScadenzaStato, Descrizione, ...)
 //   POST Offset/GetOffsetsLeafs          "offsetLeaves"     (Skip/Count applied)
 //   POST InvoiceImporter/Post            stores each ImportedInvoice as an item of "documents"
 // Every item may carry "CompanyGuid" (else it is shared by all companies). A document of
@@ -31,6 +38,60 @@ namespace RenviVelServer.Areas
 
             app.MapGet(Wire.Desktop + "/PaymentMode/Get", (HttpContext context) =>
                 Wire.Json(new JArray(store.ForCompany("paymentTypes", store.GetSession(context)))));
+
+            app.MapGet(Wire.Desktop + "/ExpireMode/GetExpireModeById", (HttpContext context, int key) =>
+                Wire.Json(store.ForCompany("paymentDeadlines", store.GetSession(context)).FirstOrDefault(d => Wire.Value<int>(d, "IdTipoScadenza") == key)));
+
+            app.MapGet(Wire.Desktop + "/PaymentMode/GetPaymentModeById", (HttpContext context, int key) =>
+                Wire.Json(store.ForCompany("paymentTypes", store.GetSession(context)).FirstOrDefault(t => Wire.Value<int>(t, "IdTipoPagamento") == key)));
+
+            app.MapPost(Wire.Desktop + "/Schedule/CreateSchedules", async (HttpContext context) =>
+            {
+                var session = store.GetSession(context);
+                var items = (Wire.Value<JArray>(await Wire.ReadBody(context.Request), "SchedulesToUpdate") ?? new JArray()).OfType<JObject>().ToList();
+                var invoices = Ids(store, session, "documents", "Id");
+                var schedules = store.Get("schedules");
+                lock (schedules)
+                {
+                    // Everything is checked before anything is stored.
+                    foreach (var item in items)
+                    {
+                        var id = Wire.Value<int>(item, "IdScadenza");
+                        if (id != 0 && Schedule(store, session, id) == null)
+                            return Results.Text($"Scadenza {id} sconosciuta", statusCode: StatusCodes.Status404NotFound);
+                        var error = Unknown(invoices, Wire.Value<int?>(item, "FKFattura"), "documento", false);
+                        if (error != null)
+                            return Results.Text($"Scadenza: {error}", statusCode: StatusCodes.Status400BadRequest);
+                    }
+                    var saved = new JArray();
+                    foreach (var item in items)
+                    {
+                        item["CompanyGuid"] = session.CompanyGuid;
+                        var existing = Schedule(store, session, Wire.Value<int>(item, "IdScadenza"));
+                        if (existing == null)
+                            store.Add("schedules", item, "IdScadenza");
+                        else
+                            existing.Replace(item);
+                        saved.Add(item.DeepClone());
+                    }
+                    return Wire.Json(saved);
+                }
+            });
+
+            app.MapPost(Wire.Desktop + "/Schedule/DeleteSchedulesForInvoice", async (HttpContext context) =>
+            {
+                var invoiceId = Wire.Value<int?>(await Wire.ReadBody(context.Request), "InvoiceId");
+                var schedules = store.Get("schedules");
+                lock (schedules)
+                {
+                    foreach (var schedule in store.ForCompany("schedules", store.GetSession(context)).Where(s => Wire.Value<int?>(s, "FKFattura") == invoiceId))
+                        schedule.Remove();
+                }
+                return Wire.Json(null);
+            });
+
+            app.MapPost(Wire.Desktop + "/ScheduleState/GetSchedulesStates", (HttpContext context) =>
+                Wire.Json(new JArray(store.ForCompany("scheduleStates", store.GetSession(context)))));
 
             app.MapPost(Wire.Desktop + "/Offset/GetOffsetsLeafs", async (HttpContext context) =>
             {
@@ -109,6 +170,11 @@ namespace RenviVelServer.Areas
         static List<JObject> Rows(JObject invoice)
         {
             return (Wire.Value<JArray>(invoice, "Rows") ?? new JArray()).OfType<JObject>().ToList();
+        }
+
+        static JObject Schedule(Store store, Session session, int id)
+        {
+            return id == 0 ? null : store.ForCompany("schedules", session).FirstOrDefault(s => Wire.Value<int>(s, "IdScadenza") == id);
         }
 
         static HashSet<int> Ids(Store store, Session session, string key, string idName)

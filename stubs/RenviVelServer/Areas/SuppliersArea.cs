@@ -1,12 +1,13 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), suppliers area: the customers/suppliers list
 // (Customers/GetCustomersForList, filtered by the CustomersFilter sent) and the manufacturer
 // aliases of a supplier (ManufacturerAliases/GetManufacturerAliases), as the Meftel converter
-// (009) calls them.
+// (009) calls them, and the manufacturers search (Manufacturers/SearchManufacturers).
 // Data keys:
 //   "customers": [Cliente DTOs, e.g. { "IdCliente", "RagioneSociale", "PIVA", "CF", "IsCliente",
 //                 "IsFornitore", "CompanyGuid" (optional: without it the item is in every company) }]
 //   "manufacturerAliases": [{ "Id", "CustomerId", "NewManufacturerPrefix", "OriginalManufacturerCode",
 //                 "CompanyGuid" (optional) }]
+//   "manufacturers": [{ "Id", "Code", "Name", "CompanyGuid" (optional) }]
 using Newtonsoft.Json.Linq;
 
 namespace RenviVelServer.Areas
@@ -41,6 +42,16 @@ namespace RenviVelServer.Areas
                     .Where(a => string.IsNullOrWhiteSpace(text) || new[] { "NewManufacturerPrefix", "OriginalManufacturerCode" }
                         .Any(name => (Wire.Value<string>(a, name) ?? "").IndexOf(text.Trim(), StringComparison.OrdinalIgnoreCase) >= 0));
                 return Wire.Json(new JArray(Page(aliases, request)));
+            });
+
+            // Filter matches the code or the name (any case); none gives every manufacturer.
+            app.MapPost(Wire.Desktop + "/Manufacturers/SearchManufacturers", async (HttpContext context) =>
+            {
+                var text = Wire.Value<string>(await Wire.ReadBody(context.Request), "Filter");
+                var manufacturers = store.ForCompany("manufacturers", store.GetSession(context))
+                    .Where(m => string.IsNullOrWhiteSpace(text) || new[] { "Code", "Name" }
+                        .Any(name => (Wire.Value<string>(m, name) ?? "").IndexOf(text.Trim(), StringComparison.OrdinalIgnoreCase) >= 0));
+                return Wire.Json(new JArray(manufacturers));
             });
         }
 
