@@ -420,7 +420,7 @@ namespace RenviVel.Contracts
     public class INVOICE_PricesValidations { }
     public class ImageType { }
     public class ImportImbalanceKey { }
-    public class ImportInvoicesRequest { }
+    public class ImportInvoicesRequest { public System.Collections.Generic.List<ImportedInvoice> Invoices { get; set; } }
     public class InboundConfiguration { }
     public class InboundConfigurationId { }
     public class InboundConfigurationWithQuestionnaireName { }
@@ -481,7 +481,7 @@ namespace RenviVel.Contracts
     public class ManageExpensesEventsRequest { }
     public class ManualAllocation { }
     public class ManualAllocationsNumberPerDay { }
-    public class Manufacturer { }
+    public class Manufacturer { public int Id { get; set; } public string Code { get; set; } public string Name { get; set; } }
     public class ManufacturerAlias { }
     public class ManufacturerAliasEx
     {
@@ -510,7 +510,7 @@ namespace RenviVel.Contracts
     public class OpUnitsAllocatedHours { }
     public class OperationalUnit { public int Id { get; set; } public string Name { get; set; } }
     public class OperationalUnitIdRequest { }
-    public class OrganizationalUnit { }
+    public class OrganizationalUnit { public System.Collections.Generic.List<Metadato> Metadati { get; set; } = new System.Collections.Generic.List<Metadato>(); }
     public class OuWorkingHours { }
     public class OuWorkingHoursRequest { }
     public class PagedTrustsRequest { public int CustomerId { get; set; } public int Skip { get; set; } public int Count { get; set; } }
@@ -599,7 +599,7 @@ namespace RenviVel.Contracts
     public class SaveSampleRequest { }
     public class SaveUserPreferredConfigurationRequest { }
     public class SaveWizardStepRequest { }
-    public class Scadenza { }
+    public class Scadenza { public int IdScadenza { get; set; } public int FKFattura { get; set; } public decimal Importo { get; set; } }
     public class ScannerRequest { public System.Guid AppGuid { get; set; } public int ResourceId { get; set; } public int BarCodeScannerId { get; set; } public System.DateTimeOffset ActionDateTime { get; set; } }
     public class ScheduleForList { }
     public class SearchCatalogsByManufacturerRequest { }
@@ -681,7 +681,7 @@ namespace RenviVel.Contracts
     public class TipoAspettoDdt { }
     public class TipoCausaleDdt { public int IdTipoCausaleDdt { get; set; } public string Descrizione { get; set; } public int Eliminato { get; set; } }
     public class TipoMetadato { }
-    public class TipoPagamento { }
+    public class TipoPagamento { public int IdTipoPagamento { get; set; } public string Descrizione { get; set; } }
     public class TipoPorto { }
     public class TipoTrasportoDdt { }
     public class TodoListTask { public int Id { get; set; } public int CreatedBy { get; set; } public string Title { get; set; } public System.Collections.Generic.List<EstimatedBudgetForTask> EstimatedBudgetRows { get; set; } public decimal Duration { get; set; } public System.DateTimeOffset? DueDate { get; set; } public int TaskBoardStatus { get; set; } public int RelatedWorkFlow { get; set; } public int ActivitiesProgressAmountMode { get; set; } public decimal Multiplier { get; set; } public string MultiplierUnitOfMeasure { get; set; } public System.Collections.Generic.List<TodoListTaskTag> Tags { get; set; } }
