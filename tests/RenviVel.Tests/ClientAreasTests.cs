@@ -229,9 +229,8 @@ namespace RenviVel.Tests
             Assert.Equal(404, ex.StatusCode);
         }
 
-        // The routes are SuppliersArea's (issue10), DocumentsArea's (issue8) and WorkedHoursExportArea's (issue7):
-        // drop Skip once the three are merged.
-        [Fact(Skip = "needs Customers/GetCustomersForList (issue10), Document/GetDocumentsForList (issue8), HumanResources/GetHumanResource (issue7)")]
+        // The routes are SuppliersArea's (issue10), DocumentsArea's (issue8) and WorkedHoursExportArea's (issue7).
+        [Fact]
         public async Task CustomersList_DocumentsOfARegister_HumanResourceById()
         {
             var client = await Login();
