@@ -32,14 +32,8 @@ namespace RenviVel.Contracts
         }
     }
 
-    public class ComplexObject : System.ComponentModel.INotifyPropertyChanged
+    public class ComplexObject : StructuralObject
     {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        protected virtual void RaisePropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
-        {
-            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-        }
     }
 
     public class CustomersFilter : System.ComponentModel.INotifyPropertyChanged

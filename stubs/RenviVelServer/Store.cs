@@ -20,7 +20,7 @@ namespace RenviVelServer
 
         public static Store Load(string file)
         {
-            return new Store(JObject.Parse(File.ReadAllText(file)));
+            return new Store(Wire.Parse(File.ReadAllText(file)));
         }
 
         /// <summary>The collection named key (created empty when the data file has none).</summary>

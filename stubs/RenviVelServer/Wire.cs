@@ -19,7 +19,18 @@ namespace RenviVelServer
         {
             using var reader = new StreamReader(request.Body);
             var text = await reader.ReadToEndAsync();
-            return string.IsNullOrWhiteSpace(text) ? null : JObject.Parse(text);
+            return string.IsNullOrWhiteSpace(text) ? null : Parse(text);
+        }
+
+        /// <summary>JSON as sent: dates keep their offset, numbers with decimals stay decimal.</summary>
+        public static JObject Parse(string text)
+        {
+            using var reader = new Newtonsoft.Json.JsonTextReader(new StringReader(text))
+            {
+                DateParseHandling = Newtonsoft.Json.DateParseHandling.DateTimeOffset,
+                FloatParseHandling = Newtonsoft.Json.FloatParseHandling.Decimal
+            };
+            return JObject.Load(reader);
         }
 
         /// <summary>200 with the token as JSON; null gives 204 (the client's default).</summary>
