@@ -40,6 +40,12 @@ namespace RenviVelServer
             return Results.Content(token.ToString(Newtonsoft.Json.Formatting.None), "application/json");
         }
 
+        /// <summary>The page a request asks for: its Skip and Count (none: all).</summary>
+        public static IEnumerable<JObject> Page(IEnumerable<JObject> items, JObject request)
+        {
+            return items.Skip(Value<int>(request, "Skip")).Take(Value<int?>(request, "Count") ?? int.MaxValue);
+        }
+
         /// <summary>A property of a request or data item, by name in any case.</summary>
         public static T Value<T>(JObject item, string name)
         {

@@ -60,7 +60,7 @@ namespace RenviVelServer.Areas
                     .Where(l => !Wire.Value<bool>(request, "OnlyValidAtReferenceDate")
                         || ((Wire.Value<DateTimeOffset?>(l, "StartDate") ?? date) <= date && date <= (Wire.Value<DateTimeOffset?>(l, "EndDate") ?? date)))
                     .OrderBy(l => Wire.Value<DateTimeOffset?>(l, "StartDate")).ThenBy(l => Wire.Value<int>(l, "Id"));
-                return Wire.Json(new JArray(Page(letters, request)));
+                return Wire.Json(new JArray(Wire.Page(letters, request)));
             });
 
             app.MapPost(Wire.Desktop + "/Trusts/GetPagedTrusts", async (HttpContext context) =>
@@ -69,7 +69,7 @@ namespace RenviVelServer.Areas
                 var trusts = store.Get("trusts").OfType<JObject>()
                     .Where(t => Wire.Value<int>(t, "CustomerId") == Wire.Value<int>(request, "CustomerId"))
                     .OrderBy(t => Wire.Value<DateTimeOffset?>(t, "StartDate")).ThenBy(t => Wire.Value<int>(t, "Id"));
-                return Wire.Json(new JArray(Page(trusts, request)));
+                return Wire.Json(new JArray(Wire.Page(trusts, request)));
             });
         }
 
@@ -114,11 +114,6 @@ namespace RenviVelServer.Areas
                     }
                 }
             }
-        }
-
-        private static IEnumerable<JObject> Page(IEnumerable<JObject> items, JObject request)
-        {
-            return items.Skip(Wire.Value<int>(request, "Skip")).Take(Wire.Value<int?>(request, "Count") ?? int.MaxValue);
         }
 
         private static IResult NotFound(int id)

@@ -34,10 +34,8 @@ namespace RenviVelServer.Areas
                         Wire.Value<DateTimeOffset>(o, "FromDate").Date <= date.Value.Date
                         && (Wire.Value<DateTimeOffset?>(o, "ToDate") == null || date.Value.Date <= Wire.Value<DateTimeOffset>(o, "ToDate").Date)))
                     .OrderBy(r => Resource<string>(r, "Surname"), StringComparer.OrdinalIgnoreCase)
-                    .ThenBy(r => Resource<string>(r, "Name"), StringComparer.OrdinalIgnoreCase)
-                    .Skip(Wire.Value<int?>(filter, "Skip") ?? 0)
-                    .Take(Wire.Value<int?>(filter, "Count") ?? int.MaxValue);
-                return Wire.Json(new JArray(found.Select(Complete)));
+                    .ThenBy(r => Resource<string>(r, "Name"), StringComparer.OrdinalIgnoreCase);
+                return Wire.Json(new JArray(Wire.Page(found, filter).Select(Complete)));
             });
         }
 

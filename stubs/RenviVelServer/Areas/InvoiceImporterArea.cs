@@ -96,9 +96,7 @@ namespace RenviVelServer.Areas
             app.MapPost(Wire.Desktop + "/Offset/GetOffsetsLeafs", async (HttpContext context) =>
             {
                 var body = await Wire.ReadBody(context.Request);
-                var leaves = store.ForCompany("offsetLeaves", store.GetSession(context))
-                    .Skip(Wire.Value<int>(body, "Skip"))
-                    .Take(Wire.Value<int?>(body, "Count") ?? int.MaxValue);
+                var leaves = Wire.Page(store.ForCompany("offsetLeaves", store.GetSession(context)), body);
                 return Wire.Json(new JArray(leaves));
             });
 

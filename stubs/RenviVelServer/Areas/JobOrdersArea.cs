@@ -104,7 +104,7 @@ namespace RenviVelServer.Areas
                     && texts.All(text => Contains(t, "Title", text))
                     && tags.All(tag => (Wire.Value<JArray>(t, "Tags")?.OfType<JObject>() ?? Enumerable.Empty<JObject>()).Any(own =>
                         new[] { "Type", "Field", "Value" }.All(n => Wire.Value<string>(own, n) == Wire.Value<string>(tag, n)))));
-                return Wire.Json(new JArray(tasks.Skip(Wire.Value<int>(filters, "Skip")).Take(Wire.Value<int?>(filters, "Count") ?? int.MaxValue)));
+                return Wire.Json(new JArray(Wire.Page(tasks, filters)));
             });
         }
 

@@ -28,7 +28,7 @@ namespace RenviVelServer.Areas
                     .Where(c => string.IsNullOrWhiteSpace(hint) || new[] { "RagioneSociale", "PIVA", "CF" }
                         .Any(name => (Wire.Value<string>(c, name) ?? "").IndexOf(hint.Trim(), StringComparison.OrdinalIgnoreCase) >= 0))
                     .OrderBy(c => Wire.Value<string>(c, "RagioneSociale"), StringComparer.OrdinalIgnoreCase);
-                return Wire.Json(new JArray(Page(customers, filter)
+                return Wire.Json(new JArray(Wire.Page(customers, filter)
                     .Select(c => new JObject { ["Id"] = Wire.Value<int>(c, "IdCliente"), ["Name"] = Wire.Value<string>(c, "RagioneSociale") })));
             });
 
@@ -41,7 +41,7 @@ namespace RenviVelServer.Areas
                     .Where(a => Wire.Value<int>(a, "CustomerId") == Wire.Value<int>(request, "CustomerId"))
                     .Where(a => string.IsNullOrWhiteSpace(text) || new[] { "NewManufacturerPrefix", "OriginalManufacturerCode" }
                         .Any(name => (Wire.Value<string>(a, name) ?? "").IndexOf(text.Trim(), StringComparison.OrdinalIgnoreCase) >= 0));
-                return Wire.Json(new JArray(Page(aliases, request)));
+                return Wire.Json(new JArray(Wire.Page(aliases, request)));
             });
 
             // Filter matches the code or the name (any case); none gives every manufacturer.
@@ -53,11 +53,6 @@ namespace RenviVelServer.Areas
                         .Any(name => (Wire.Value<string>(m, name) ?? "").IndexOf(text.Trim(), StringComparison.OrdinalIgnoreCase) >= 0));
                 return Wire.Json(new JArray(manufacturers));
             });
-        }
-
-        private static IEnumerable<JObject> Page(IEnumerable<JObject> items, JObject request)
-        {
-            return items.Skip(Wire.Value<int>(request, "Skip")).Take(Wire.Value<int?>(request, "Count") ?? int.MaxValue);
         }
     }
 }
