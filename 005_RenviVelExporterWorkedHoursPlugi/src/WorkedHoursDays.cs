@@ -38,6 +38,7 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
         public WorkedHoursDays(MonthlyReportRecordForRemote source, HumanResource selectedHumanResource, decimal KMValue, WorkTimeCategoryWithAbsence _salary) {
             selHumanResource = selectedHumanResource;
             Source = source;
+            m_salary = _salary;
             ResourceId = source.ResourceId ?? 0;
             WorkDate = source.WorkDate ?? new DateTimeOffset();
             // Find returns null when no salary matches this order and category, and reading
@@ -72,9 +73,9 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
         }
 
         public void ReloadCost() {
-            // Overtime is reduced by the editable share and floored at zero, e.g. 3 - 1.5 gives
-            // 1.5, 2 - 4 gives 0.
-            decimal diff = HoursOvertime - HoursOvertimeEditable;
+            // The loaded record's overtime is reduced by the editable share and floored at zero,
+            // e.g. 3 - 1.5 gives 1.5, 2 - 4 gives 0, however often the row is edited.
+            decimal diff = (m_salary?.IsExtraordinary == true ? Source.Hours ?? 0 : 0) - HoursOvertimeEditable;
             HoursOvertime = diff <= 0 ? 0 : diff;
             ConfigurationCost selDDC = Parent.CurrentDDCTypesFromLocal.Count > 0 ? Parent.CurrentDDCTypesFromLocal[0] : null;
             // Dot is swapped for comma before parsing with the current culture, so CostoKm "0.35"

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Threading;
 using ClosedXML.Excel;
 using RenviVel.ActivitiesImporterPlugin.Interfaces;
 using RenviVel.Clients;
@@ -62,6 +64,8 @@ namespace RenviVel.Tests
                 Row(ws, 27, "Telaio", 3, "Ferramenta Rossi", "", 10);
                 Row(ws, 28, "", 0, "Solo fornitore", "", 0);
                 Row(ws, 29, "Montaggio", 0, "C&V", "", 60);
+                ws.Cell(29, 8).Value = new DateTime(2025, 7, 15); // in Excel's own short date, format 14
+                ws.Cell(29, 8).Style.NumberFormat.NumberFormatId = 14;
                 ws.Cell(30, 9).Value = "COSTO DI PRODUZIONE";
                 Row(ws, 31, "Dopo la fine", 1, "C&V", "", 60);
                 if (withPicture)
@@ -132,14 +136,18 @@ namespace RenviVel.Tests
         public void VeltaViaReader_SkipsHeadingAndEmptyRowsAndStopsAtTheEndMarker()
         {
             var file = VeltaViaSheet(true);
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT"); // Excel shows format 14 as 15/07/2025 here
 
             var table = new VeltaViaReader().Read(file, out var workUnitPrice);
+            Thread.CurrentThread.CurrentCulture = culture;
 
             Assert.Equal(60m, workUnitPrice);
             Assert.Equal(new[] { "Taglio", "Telaio", "Montaggio" }, new[] { table.Rows[0][0], table.Rows[1][0], table.Rows[2][0] });
             Assert.Equal(3, table.Rows.Count);
             Assert.Equal(new DateTime(2024, 5, 1), table.Rows[0]["Data"]);
             Assert.Equal(DBNull.Value, table.Rows[1]["Data"]);
+            Assert.Equal(new DateTime(2025, 7, 15), table.Rows[2]["Data"]);
             Assert.Equal(3m, table.Rows[1]["Quantità"]);
             Assert.Equal("Ferramenta Rossi", table.Rows[1]["Fornitore"]);
             Assert.Equal(10m, table.Rows[1]["Costo Unitario"]);

@@ -185,6 +185,11 @@ namespace RenviVel.Tests
                     grid.Rows[0].Cells["colKMModified"].Value = 4m;
                     Assert.Equal(2m, panel.workedDataList[0].KMModifiedMoney);
                     Assert.True(panel.PendingModification());
+                    // the overtime to subtract comes off the loaded 2 h once, whatever else of the row is edited
+                    grid.Rows[1].Cells["colHoursOvertimeEditable"].Value = 0.5m;
+                    grid.Rows[1].Cells["colKMModified"].Value = 3m;
+                    grid.Rows[1].Cells["colTransfer"].Value = true;
+                    Assert.Equal(1.5m, panel.workedDataList[1].HoursOvertime);
                     plugin.Close();
                     Assert.Same(panel, plugin.Create());
                 }

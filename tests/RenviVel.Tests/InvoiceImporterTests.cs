@@ -108,7 +108,7 @@ namespace RenviVel.Tests
         {
             var choices = new Dictionary<string, string>
             {
-                ["FT"] = "Fatture di vendita", ["DDT/XXXXX/24:"] = "DDT di vendita", ["C-XXXXX-24:"] = "DDT cantiere",
+                ["FT"] = "Fatture di vendita", // the DDT series get the register with their prefix and suffix
                 ["BB"] = "Bonifico", ["RD"] = "Rimessa diretta", ["30"] = "30 gg", ["VF"] = "Vista fattura",
                 ["22"] = "IVA 22%", ["N35"] = "Non imponibile",
             };

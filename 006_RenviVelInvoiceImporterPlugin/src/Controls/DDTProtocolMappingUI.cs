@@ -38,7 +38,8 @@ namespace RenviVel.InvoiceImporterPlugin.Controls
                 var selectedVatRegister = cbProtocolRegister.SelectedItem as VATRegisterForList;
                 settingsService.SetDDTProtocolMapping(ddtProtocol, selectedVatRegister?.Id ?? 0);
             };
-            if (!settingsService.GetDDTProtocol(ddtProtocol, out var configuredVatRegisterId))
+            // Every loaded series is known, with id 0 while nothing is saved for it.
+            if (!settingsService.GetDDTProtocol(ddtProtocol, out var configuredVatRegisterId) || configuredVatRegisterId == 0)
             {
                 // The first register whose prefix and suffix both match wins when several do.
                 var def = vatRegisters.FirstOrDefault(r =>

@@ -74,8 +74,8 @@ namespace RenviVel.ZenvoNor.Controls
             this.lblHelp.Size = new System.Drawing.Size(580, 75);
             this.lblHelp.TabIndex = 0;
             this.lblHelp.Text = "Selezionare i tre file del listino Brivanix (articoli, listino prezzi e produttori, con i campi separati da \"|\") " +
-    "e premere Converti.\r\n\r\nVerrà chiesta la cartella in cui salvare i file METEL: " +
-    "ne viene prodotto uno per ogni sigla marchio.";
+    "e premere Converti.\r\n\r\nVerrà chiesta la cartella in cui salvare il listino METEL " +
+    "(METEL MRT.txt).";
             // 
             // grpCatalogSelector
             // 

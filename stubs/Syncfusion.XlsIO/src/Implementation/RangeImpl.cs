@@ -46,7 +46,7 @@ namespace Syncfusion.XlsIO.Implementation
 
         public string Text
         {
-            get => m_cell.GetFormattedString();
+            get => Formatted();
             set
             {
                 if (value != null && value.StartsWith("="))
@@ -56,7 +56,16 @@ namespace Syncfusion.XlsIO.Implementation
             }
         }
 
-        public string DisplayText => m_cell.GetFormattedString();
+        public string DisplayText => Formatted();
+
+        /// <summary>
+        /// The cell as Excel shows it. Excel's built-in short date (format 14) follows the reader's
+        /// locale, where ClosedXML writes it month first.
+        /// </summary>
+        private string Formatted()
+            => m_cell.Value.IsDateTime && m_cell.Style.NumberFormat.NumberFormatId == 14
+                ? m_cell.Value.GetDateTime().ToString("d", CultureInfo.CurrentCulture)
+                : m_cell.GetFormattedString();
 
         public string CalculatedValue
         {
@@ -66,7 +75,7 @@ namespace Syncfusion.XlsIO.Implementation
                 if (value.IsBlank) return "";
                 if (value.IsNumber) return value.GetNumber().ToString(CultureInfo.CurrentCulture);
                 if (value.IsText) return value.GetText();
-                return m_cell.GetFormattedString();
+                return Formatted();
             }
         }
 
