@@ -74,8 +74,8 @@ namespace RenviVel.ZenvoNor.Controls
         }
 
         /// <summary>
-        /// Reads the three pipe-separated files, turns every article into a METEL row and writes one
-        /// METEL file per brand in outputDirectory. Returns the number of articles converted.
+        /// Reads the three pipe-separated files, turns every article into a METEL row (brand MRT) and
+        /// writes METEL MRT.txt in outputDirectory. Returns the number of articles converted.
         /// </summary>
         public int Convert(string articlesFile, string catalogFile, string manufacturersFile, string outputDirectory)
         {
