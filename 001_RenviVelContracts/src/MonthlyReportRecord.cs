@@ -108,7 +108,7 @@ namespace RenviVel.Contracts
             }
         }
     
-        [Newtonsoft.Json.JsonProperty("Away", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Away", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int Away
         {
             get 
