@@ -431,6 +431,7 @@ namespace RenviVel.Contracts {
             }
         }
         
+        [Newtonsoft.Json.JsonPropertyAttribute("workItemId", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public int WorkItemId {
             get {
                 return _workItemId;
