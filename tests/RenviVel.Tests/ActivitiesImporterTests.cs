@@ -236,11 +236,12 @@ namespace RenviVel.Tests
         }
 
         [Theory]
-        [InlineData(0, 21)]
-        [InlineData(2, 22)]
-        public void ZenraLin_GroupsRowsByWorkCodeIntoNewOrReplacedTasks(int mode, int workflowId)
+        [InlineData(0, 21, "CB")]
+        [InlineData(2, 22, "cb")]
+        public void ZenraLin_GroupsRowsByWorkCodeIntoNewOrReplacedTasks(int mode, int workflowId, string ceilingCode)
         {
-            var file = ActivitiesImporterTests.ZenraLinSheet(("Pareti", "CB", 10, 5, 60, 0.2m), ("Porte", "IF", 2, 50, 0, 0), ("Soffitto", "CB", 4, 0, 30, 0));
+            // The work code's case doesn't matter: "cb" goes to the same task as "CB".
+            var file = ActivitiesImporterTests.ZenraLinSheet(("Pareti", "CB", 10, 5, 60, 0.2m), ("Porte", "IF", 2, 50, 0, 0), ("Soffitto", ceilingCode, 4, 0, 30, 0));
             var configuration = Configuration(file);
             var table = configuration.Read(file, out var workUnitPrice);
 

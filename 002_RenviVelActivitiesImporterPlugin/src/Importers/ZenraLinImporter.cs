@@ -29,7 +29,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
         {
             // Each code is looked up or created once, so every row with the same code adds lines
             // to one task object, and each task is saved once after all rows are read.
-            var createdTasks = new Dictionary<string, TodoListTask>(); // Cache the created tasks to avoid calling the service every time
+            var createdTasks = new Dictionary<string, TodoListTask>(StringComparer.CurrentCultureIgnoreCase); // Cache the created tasks to avoid calling the service every time
 
             // Fetched once for the whole import and applied only to tasks created here; existing
             // tasks keep their own mode.
@@ -271,7 +271,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
         private string GetCodLavDescription(string codLav)
         {
             // Matching ignores case, so "va" and "VA" land on the same title; in ImportActivities
-            // the cache key is the raw code, so different casings still become separate tasks.
+            // the cache key also ignores case, so different casings share one task.
             switch (codLav.ToUpper())
             {
                 case "VA":
