@@ -49,7 +49,7 @@ namespace RenviVel.Tests
 
         // VeltaVia cost sheet: third sheet, headers A1/C1/A22, rows from 24 (B title, E quantity,
         // F supplier, H date, J unit cost) up to "COSTO DI PRODUZIONE" in column I.
-        internal static string VeltaViaSheet(bool withPicture)
+        internal static string VeltaViaSheet(bool withPicture, bool withEndMarker = true)
         {
             return Save(wb =>
             {
@@ -66,7 +66,7 @@ namespace RenviVel.Tests
                 Row(ws, 29, "Montaggio", 0, "C&V", "", 60);
                 ws.Cell(29, 8).Value = new DateTime(2025, 7, 15); // in Excel's own short date, format 14
                 ws.Cell(29, 8).Style.NumberFormat.NumberFormatId = 14;
-                ws.Cell(30, 9).Value = "COSTO DI PRODUZIONE";
+                if (withEndMarker) ws.Cell(30, 9).Value = "COSTO DI PRODUZIONE";
                 Row(ws, 31, "Dopo la fine", 1, "C&V", "", 60);
                 if (withPicture)
                 {
@@ -132,10 +132,12 @@ namespace RenviVel.Tests
             Assert.Equal(1m, table.Rows[1]["Quantità"]); // an empty quantity counts once
         }
 
-        [Fact]
-        public void VeltaViaReader_SkipsHeadingAndEmptyRowsAndStopsAtTheEndMarker()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void VeltaViaReader_SkipsHeadingAndEmptyRowsAndStopsAtTheEndMarker(bool withEndMarker)
         {
-            var file = VeltaViaSheet(true);
+            var file = VeltaViaSheet(true, withEndMarker);
             var culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT"); // Excel shows format 14 as 15/07/2025 here
 
@@ -144,7 +146,8 @@ namespace RenviVel.Tests
 
             Assert.Equal(60m, workUnitPrice);
             Assert.Equal(new[] { "Taglio", "Telaio", "Montaggio" }, new[] { table.Rows[0][0], table.Rows[1][0], table.Rows[2][0] });
-            Assert.Equal(3, table.Rows.Count);
+            // Without the marker the table ends at the sheet's last used row.
+            Assert.Equal(withEndMarker ? 3 : 4, table.Rows.Count);
             Assert.Equal(new DateTime(2024, 5, 1), table.Rows[0]["Data"]);
             Assert.Equal(DBNull.Value, table.Rows[1]["Data"]);
             Assert.Equal(new DateTime(2025, 7, 15), table.Rows[2]["Data"]);

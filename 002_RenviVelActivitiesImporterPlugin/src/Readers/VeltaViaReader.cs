@@ -63,9 +63,10 @@ namespace RenviVel.ActivitiesImporterPlugin.Readers
                 // Data starts at row 24, because the loop increments before reading; row 22 holds
                 // the "Codice Articolo" header.
                 var currentIndex = 23;
-                // The loop stops only when column 9 reads "COSTO DI PRODUZIONE"; a sheet without
-                // that marker never ends the loop.
-                while (!endTable)
+                var lastRow = sheet.UsedRange.LastRow;
+                // The loop stops when column 9 reads "COSTO DI PRODUZIONE"; a sheet without
+                // that marker ends the loop after its last used row.
+                while (!endTable && currentIndex < lastRow)
                 {
                     currentIndex += 1;
 

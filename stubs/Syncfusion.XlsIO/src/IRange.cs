@@ -56,6 +56,11 @@ namespace Syncfusion.XlsIO
         int Column { get; }
 
         /// <summary>
+        /// One-based row of the last cell.
+        /// </summary>
+        int LastRow { get; }
+
+        /// <summary>
         /// The last (bottom right) cell.
         /// </summary>
         IRange End { get; }

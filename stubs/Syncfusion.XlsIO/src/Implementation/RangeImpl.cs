@@ -90,6 +90,8 @@ namespace Syncfusion.XlsIO.Implementation
 
         public int Column => Cells.RangeAddress.FirstAddress.ColumnNumber;
 
+        public int LastRow => Cells.RangeAddress.LastAddress.RowNumber;
+
         public IRange End => new RangeImpl(m_sheet, Cells.LastCell());
 
         public IRange[] Columns
