@@ -444,6 +444,7 @@ namespace RenviVel.Clients
 
         private void StartSignalRConnection()
         {
+            if (m_signalrConnection.State != HubConnectionState.Disconnected) return;
             m_signalrTimer.Start();
         }
 
@@ -483,8 +484,11 @@ namespace RenviVel.Clients
 
         private Task OnSignalrReconnected(string c)
         {
-            // The SignalRConnectionId header is not updated here, so requests keep sending the id
-            // set on the last manual connect.
+            // Automatic reconnect yields a new ConnectionId, so the SignalRConnectionId header is
+            // replaced here as well.
+            if (m_client.DefaultRequestHeaders.Contains("SignalRConnectionId"))
+                m_client.DefaultRequestHeaders.Remove("SignalRConnectionId");
+            m_client.DefaultRequestHeaders.Add("SignalRConnectionId", c);
             m_signalrReconnecting = false;
             NotifyConnected();
             return Task.CompletedTask;
