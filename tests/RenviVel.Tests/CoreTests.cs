@@ -24,7 +24,7 @@ namespace RenviVel.Tests
         [Export(typeof(IPart))] public class PartA : IPart { }
         [Export(typeof(IPart))] public class PartB : IPart { }
         public interface IOnePart { }
-        [Export(typeof(IOnePart)), PartCreationPolicy(CreationPolicy.NonShared)] public class OnePart : IOnePart { }
+        [Export(typeof(IOnePart)), PartCreationPolicy(CreationPolicy.NonShared)] public class OnePart : IOnePart, IDisposable { public bool Disposed; public void Dispose() => Disposed = true; }
 
         public enum Texts { [StringValue("Valore A")] A = 1, B = 2 }
 
@@ -41,10 +41,11 @@ namespace RenviVel.Tests
             Assert.Null(resolver.GetService(typeof(IPart)));
 
             var scope = resolver.BeginScope();
-            Assert.IsType<OnePart>(scope.GetService(typeof(IOnePart)));
+            var scoped = Assert.IsType<OnePart>(scope.GetService(typeof(IOnePart)));
             Assert.Null(scope.GetService(typeof(IDisposable)));
             Assert.Equal(2, scope.GetServices(typeof(IPart)).Count());
             scope.Dispose();
+            Assert.True(scoped.Disposed); // the scope's own parts end with it
             Assert.Throws<ObjectDisposedException>(() => scope.GetService(typeof(IOnePart)));
 
             // The scope's child container is gone; the shared one outlives it and the resolver's Dispose.

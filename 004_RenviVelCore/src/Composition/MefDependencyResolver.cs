@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
+using System.ComponentModel.Composition.Primitives;
+using System.Linq;
 
 namespace RenviVel.Core.Composition
 {
@@ -60,23 +62,34 @@ namespace RenviVel.Core.Composition
     {
         private readonly CompositionContainer m_container;
 
+        private readonly List<Export> m_exports = new List<Export>();
+
         public MefDependencyScope(CompositionContainer container)
         {
-            // The child container draws exports from the parent but owns the instances it creates
-            // itself.
+            // The child container draws exports from the parent; the exports handed out by this
+            // scope are tracked and released when it is disposed.
             m_container = new CompositionContainer(container);
         }
 
         public void Dispose()
         {
+            m_container.ReleaseExports(m_exports);
+            m_exports.Clear();
             m_container.Dispose();
+        }
+
+        private IEnumerable<Export> GetTrackedExports(string key, ImportCardinality cardinality)
+        {
+            var exports = m_container.GetExports(new ImportDefinition(d => d.ContractName == key, key, cardinality, false, false)).ToList();
+            m_exports.AddRange(exports);
+            return exports;
         }
 
         public object GetService(Type serviceType)
         {
             if (serviceType == null) throw new ArgumentNullException("serviceType");
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
-            var retValue = m_container.GetExportedValueOrDefault<object>(key);
+            var retValue = GetTrackedExports(key, ImportCardinality.ZeroOrOne).Select(e => e.Value).FirstOrDefault();
             return retValue;
         }
 
@@ -84,7 +97,7 @@ namespace RenviVel.Core.Composition
         {
             if (serviceType == null) throw new ArgumentNullException("serviceType");
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
-            var retValue = m_container.GetExportedValues<object>(key);
+            var retValue = GetTrackedExports(key, ImportCardinality.ZeroOrMore).Select(e => e.Value).ToList();
             return retValue;
         }
     }
