@@ -276,6 +276,8 @@ namespace Renvivel.ExporterWorkedHoursPlugin
                 // registered column. The style source therefore shifts by one for each setting, in
                 // settings-sheet order.
                 var columnName = conf.Key.Replace("COLONNA_", "");
+                if (!m_configuration.ContainsKey(columnName) && !m_additionalColumnSources.ContainsKey(columnName))
+                    columnName = m_configuration.Keys.Concat(m_additionalColumnSources.Keys).FirstOrDefault(k => string.Equals(k, columnName, StringComparison.OrdinalIgnoreCase)) ?? columnName;
                 var cellStyle = document.Range[startRow, lastColumn].CellStyle;
                 if (m_configuration.ContainsKey(columnName))
                 {
