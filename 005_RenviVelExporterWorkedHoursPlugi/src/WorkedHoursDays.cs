@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using RenviVel.Contracts;
@@ -78,10 +79,12 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
             decimal diff = (m_salary?.IsExtraordinary == true ? Source.Hours ?? 0 : 0) - HoursOvertimeEditable;
             HoursOvertime = diff <= 0 ? 0 : diff;
             ConfigurationCost selDDC = Parent.CurrentDDCTypesFromLocal.Count > 0 ? Parent.CurrentDDCTypesFromLocal[0] : null;
-            // Dot is swapped for comma before parsing with the current culture, so CostoKm "0.35"
-            // parses as 0.35 only where comma is the decimal separator.
-            KMRealMoney = KMReal * decimal.Parse(selDDC?.CostoKm.Replace('.', ','));
-            KMModifiedMoney = KMModified * decimal.Parse(selDDC?.CostoKm.Replace('.', ','));
+            // Comma is swapped for dot before parsing with the invariant culture, so CostoKm "0.35"
+            // or "0,35" parses as 0.35 under any culture.
+            if (selDDC != null) {
+                KMRealMoney = KMReal * decimal.Parse(selDDC.CostoKm.Replace(',', '.'), CultureInfo.InvariantCulture);
+                KMModifiedMoney = KMModified * decimal.Parse(selDDC.CostoKm.Replace(',', '.'), CultureInfo.InvariantCulture);
+            }
         }
 
         public decimal selectRightHours(HumanResource selectedHumanResource, MonthlyReportRecord source) {

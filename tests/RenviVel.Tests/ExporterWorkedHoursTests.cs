@@ -152,13 +152,15 @@ namespace RenviVel.Tests
             }
         }
 
-        [Fact]
-        public void Panel_LoadsTheMonthIntoHourBucketsAndKeepsEditsUntilExport()
+        [Theory]
+        [InlineData("it-IT")]
+        [InlineData("en-US")]
+        public void Panel_LoadsTheMonthIntoHourBucketsAndKeepsEditsUntilExport(string cultureName)
         {
             var culture = Thread.CurrentThread.CurrentCulture;
             var context = SynchronizationContext.Current;
             var continuations = new Continuations();
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT"); // CostoKm is parsed with a decimal comma
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(cultureName); // the km cost is shown with a decimal comma or dot
             using (var server = new StandInServer(ServerData))
             using (var form = new Form())
             {
