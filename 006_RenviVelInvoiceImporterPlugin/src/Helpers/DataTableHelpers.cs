@@ -59,16 +59,16 @@ namespace RenviVel.InvoiceImporterPlugin.Helpers
 					table.Rows.Add(
 						Enumerable.Range(0, fieldCount).Select(
 							index => student.GetType().GetFields()[index].GetValue(student) ?? DBNull.Value
-						).ToArray());
+						).Concat(student.GetType().GetProperties().Select(property => property.GetValue(student) ?? DBNull.Value)).ToArray());
 
 					return true;
 				});
 			}
 			
 			// When a type has both fields and properties, each item adds one row of field values
-			// and a separate row of property values, and each row must match all columns in order.
+			// followed by property values, and each row must match all columns in order.
 			var propertyCount = firstStudent.GetType().GetProperties().Count();
-			if (propertyCount > 0)
+			if (propertyCount > 0 && fieldCount == 0)
 			{
 				students.All(student =>
 				{
