@@ -19,8 +19,9 @@ namespace RenviVel.LabelPrinterPlugin
         {
             m_articlesEnumerator = articlesToPrint.GetEnumerator();
             // Positions the enumerator on the first article before printing starts; an empty list
-            // leaves Current unset when the first page renders.
-            m_articlesEnumerator.MoveNext();
+            // has nothing to print.
+            if (!m_articlesEnumerator.MoveNext())
+                return;
 
             m_printFont = new Font(new FontFamily("Segoe UI Semibold"), 15, FontStyle.Regular, GraphicsUnit.Pixel);
 
