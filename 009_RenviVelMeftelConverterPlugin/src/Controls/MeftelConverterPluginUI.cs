@@ -84,8 +84,18 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             // The button stays disabled while converting so a second click cannot start an
             // overlapping run on the same controls.
             this.btnConvert.Enabled = false;
-            await this.Convert(fbdCatalog.SelectedPath);
-            this.btnConvert.Enabled = true;
+            try
+            {
+                await this.Convert(fbdCatalog.SelectedPath);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                this.btnConvert.Enabled = true;
+            }
         }
 
         async Task Convert(string outputDirectory)
