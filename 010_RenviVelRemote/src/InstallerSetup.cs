@@ -86,8 +86,9 @@ namespace RenviVel.Remote
             catch (Exception)
             {
                 // Any failure, including the InstallExceptions above, triggers Rollback here and
-                // is not rethrown.
+                // is then rethrown.
                 Rollback(stateSaver);
+                throw;
             }
         }
 

@@ -195,7 +195,11 @@ namespace RenviVel.Tests
 
             var installer = new InstallerSetup { Context = new InstallContext() };
             installer.Context.Parameters["assemblyPath"] = exe;
-            installer.Commit(new Hashtable());
+            // A missing node fails the install with its message, and the config stays as it was.
+            if (withStorageContext)
+                installer.Commit(new Hashtable());
+            else
+                Assert.Throws<InstallException>(() => installer.Commit(new Hashtable()));
 
             var doc = new XmlDocument();
             doc.Load(exe + ".config");
