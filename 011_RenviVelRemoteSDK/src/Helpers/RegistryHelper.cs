@@ -46,7 +46,7 @@ namespace RenviVel.RemoteSDK.Helpers
             string[] sections = path.Split('\\');
             if (sections.Length > 1)
             {
-                RegistryKey subKey = key.OpenSubKey(sections[0], RegistryKeyPermissionCheck.ReadWriteSubTree);
+                RegistryKey subKey = key.OpenSubKey(sections[0], RegistryKeyPermissionCheck.ReadSubTree);
                 if (subKey is null)
                     return defaultValue;
 
