@@ -67,10 +67,19 @@ namespace RenviVel.ZenvoNor.Controls
                 return;
 
             this.btnConvert.Enabled = false;
-            int rowsCount = Convert(txtArticlesPath.Text, txtCatalogPath.Text, txtManufacturersPath.Text, fbdCatalog.SelectedPath);
-            this.btnConvert.Enabled = true;
-
-            MessageBox.Show(this, string.Format("Esportazione Completata!\r\n\r\n{0} articoli convertiti.", rowsCount), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            try
+            {
+                int rowsCount = Convert(txtArticlesPath.Text, txtCatalogPath.Text, txtManufacturersPath.Text, fbdCatalog.SelectedPath);
+                MessageBox.Show(this, string.Format("Esportazione Completata!\r\n\r\n{0} articoli convertiti.", rowsCount), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                this.btnConvert.Enabled = true;
+            }
         }
 
         /// <summary>
