@@ -61,7 +61,7 @@ namespace RenviVel.Tests
         }
     }
 
-    /// <summary>The wrappers of RenviVelClient (003) against the stand-in server, area by area.</summary>
+    /// <summary>The wrappers of RenviVelClient against the stand-in server, area by area.</summary>
     public class ClientAreasTests : IClassFixture<ClientAreasServer>
     {
         private readonly ClientAreasServer m_server;

@@ -1,4 +1,4 @@
-// Stand-in RenviVel server (stubs/RenviVelServer), area of the invoice importer (006), as it
+// Stand-in RenviVel server (stubs/RenviVelServer), area of the invoice importer (RenviVel.InvoiceImporterPlugin), as it
 // reaches it through SettingsService.Load and RenviVelInvoiceImporterClient:
 //   GET  VatRegister/Get                 "vatRegisters"     (RegistroIVA: IdRegistroIVA, NomeRegistroIVA,
 //                                                            TipoDocumento 0 invoices / 1 DDT, TipiFatture,

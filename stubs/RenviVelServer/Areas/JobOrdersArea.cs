@@ -1,5 +1,5 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), job orders area: job orders, their workflows
-// and the workflows' tasks, as the activities importer (002) reaches them through
+// and the workflows' tasks, as the activities importer (RenviVel.ActivitiesImporterPlugin) reaches them through
 // RenviVelJobOrdersClient and RenviVelTodolistClient.
 // Data keys:
 //   "jobOrders": [JobOrderForList DTOs { "JobOrderId", "Name", "CompanyGuid", optional "StateId",

@@ -1,5 +1,5 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), area of the warehouses and their stock, as the
-// label printer (007) reaches it through RenviVelWarehouseClient:
+// label printer (RenviVel.LabelPrinterPlugin) reaches it through RenviVelWarehouseClient:
 //   GET Warehouses/Search?filter&skip&count&customerId&getAllWarehouses&getDeleted&showOnlyJobOrderWarehouses&jobOrderId
 //   GET Stock/Search?filter&skip&count&warehouseId&onlyInStock
 // Data: "warehouses" (Id, CompanyGuid, Name, CustomerId, CustomerName, JobOrderId, Deleted) and
