@@ -10,18 +10,18 @@ namespace RenviVel.InvoiceImporterPlugin.Helpers
 {
 	public static class DataTableHelpers
 	{
-		public static DataTable ToDataTable<T>(this IList<T> students)
+		public static DataTable ToDataTable<T>(this IList<T> items)
 		{
 			// Returns null, not an empty table, for a null or empty list.
-			if (students == null || students.Count == 0) return null;
+			if (items == null || items.Count == 0) return null;
 
 			var table = new DataTable();
-			var firstStudent = students[0];
+			var firstItem = items[0];
 
 			// Columns come from the first item's runtime type; every item must share that type or
 			// row building fails.
 			table.Columns.AddRange(
-				firstStudent
+				firstItem
 				.GetType()
 				.GetFields()
 				.Select(field =>
@@ -36,30 +36,30 @@ namespace RenviVel.InvoiceImporterPlugin.Helpers
 			);
 
 			table.Columns.AddRange(
-				firstStudent
+				firstItem
 				.GetType()
 				.GetProperties()
-				.Select(field =>
+				.Select(property =>
 				{
-					var fieldType = Nullable.GetUnderlyingType(field.PropertyType);
-					var isNullable = fieldType != null;
+					var propertyType = Nullable.GetUnderlyingType(property.PropertyType);
+					var isNullable = propertyType != null;
 
-					return new DataColumn(field.Name, fieldType ?? field.PropertyType) { AllowDBNull = isNullable };
+					return new DataColumn(property.Name, propertyType ?? property.PropertyType) { AllowDBNull = isNullable };
 				})
 				.ToArray()
 			);
 
-			var fieldCount = firstStudent.GetType().GetFields().Count();
+			var fieldCount = firstItem.GetType().GetFields().Count();
 			if (fieldCount > 0)
 			{
 				// All is used only to loop; the lambda always returns true so every item is
 				// visited.
-				students.All(student =>
+				items.All(item =>
 				{
 					table.Rows.Add(
 						Enumerable.Range(0, fieldCount).Select(
-							index => student.GetType().GetFields()[index].GetValue(student) ?? DBNull.Value
-						).Concat(student.GetType().GetProperties().Select(property => property.GetValue(student) ?? DBNull.Value)).ToArray());
+							index => item.GetType().GetFields()[index].GetValue(item) ?? DBNull.Value
+						).Concat(item.GetType().GetProperties().Select(property => property.GetValue(item) ?? DBNull.Value)).ToArray());
 
 					return true;
 				});
@@ -67,15 +67,15 @@ namespace RenviVel.InvoiceImporterPlugin.Helpers
 			
 			// When a type has both fields and properties, each item adds one row of field values
 			// followed by property values, and each row must match all columns in order.
-			var propertyCount = firstStudent.GetType().GetProperties().Count();
+			var propertyCount = firstItem.GetType().GetProperties().Count();
 			if (propertyCount > 0 && fieldCount == 0)
 			{
-				students.All(student =>
+				items.All(item =>
 				{
 					table.Rows.Add(
 						Enumerable
 							.Range(0, propertyCount)
-							.Select(index => student.GetType().GetProperties()[index].GetValue(student) ?? DBNull.Value)
+							.Select(index => item.GetType().GetProperties()[index].GetValue(item) ?? DBNull.Value)
 							.ToArray());
 
 					return true;
