@@ -1,5 +1,5 @@
 // Stand-in for the RenviVel web service (stubs/RenviVelServer): a small ASP.NET Core server that
-// answers the calls of the wire convention in shared/PLAN.md, in memory, from a JSON data file.
+// answers the client library's calls (the wire convention below), in memory, from a JSON data file.
 //
 //   dotnet run --project stubs/RenviVelServer -- --urls http://127.0.0.1:5080 --data FILE
 //

@@ -229,7 +229,7 @@ namespace RenviVel.Tests
             Assert.Equal(404, ex.StatusCode);
         }
 
-        // The routes are SuppliersArea's (issue10), DocumentsArea's (issue8) and WorkedHoursExportArea's (issue7).
+        // The routes are SuppliersArea's, DocumentsArea's and WorkedHoursExportArea's.
         [Fact]
         public async Task CustomersList_DocumentsOfARegister_HumanResourceById()
         {
