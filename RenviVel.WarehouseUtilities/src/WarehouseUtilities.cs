@@ -26,7 +26,7 @@ namespace RenviVel.WarehouseUtilities
     }
 
     [FixedLengthRecord]
-    public class MeftelCatalogHeader
+    public class MetelCatalogHeader
     {
         [FieldFixedLength(20), FieldTrim(TrimMode.Right)]
         public string IdentificatoreTracciato;
@@ -67,7 +67,7 @@ namespace RenviVel.WarehouseUtilities
     }
 
     [FixedLengthRecord]
-    public class MeftelRow
+    public class MetelRow
     {
         [FieldFixedLength(3)]
         public string SiglaMarchio;
@@ -495,7 +495,7 @@ namespace RenviVel.WarehouseUtilities
         public override string FieldToString(object from)        
         {
             var valueInDecimalString = ((decimal)from);
-            // Scaled by 100 and rounded. Example: 123.456 becomes 12346. MeftelRow and MageuroRow
+            // Scaled by 100 and rounded. Example: 123.456 becomes 12346. MetelRow and MageuroRow
             // use the parameterless constructor, so their output is not padded here.
             return Math.Round(valueInDecimalString * 100).ToString(new string('0', m_Size));
         }
@@ -527,9 +527,9 @@ namespace RenviVel.WarehouseUtilities
 
     public class MetelConverterWriter : IMetelConverterWriter
     {
-        public void WriteCatalog(TextWriter outputStream, MeftelCatalogHeader header, IGrouping<string, RenviVelRow> rows)
+        public void WriteCatalog(TextWriter outputStream, MetelCatalogHeader header, IGrouping<string, RenviVelRow> rows)
         {
-            var headerEngine = new FixedFileEngine<MeftelCatalogHeader>();
+            var headerEngine = new FixedFileEngine<MetelCatalogHeader>();
             // AllowMoreChars lets the header record be longer than the declared widths without
             // FileHelpers rejecting it.
             headerEngine.Options.FixedMode = FixedMode.AllowMoreChars;
@@ -541,7 +541,7 @@ namespace RenviVel.WarehouseUtilities
             detailEngine.WriteStream(outputStream, rows);
         }
 
-        public void WriteCatalog(string outputFileName, MeftelCatalogHeader header, IGrouping<string, RenviVelRow> rows)
+        public void WriteCatalog(string outputFileName, MetelCatalogHeader header, IGrouping<string, RenviVelRow> rows)
         {
             // The StreamWriter overwrites an existing file of the same name and is disposed even
             // if writing fails.
@@ -566,7 +566,7 @@ namespace RenviVel.WarehouseUtilities
         /// <param name="rows"></param>
         /// <param name="progressLabelUpdater"></param>
         /// <param name="writer"></param>
-        public static void Convert(string outputDirectory, MeftelCatalogHeader header, List<RenviVelRow> rows, string catalogProducerName = "METEL", ProgressLabelUpdater progressLabelUpdater = null, IMetelConverterWriter writer = null)
+        public static void Convert(string outputDirectory, MetelCatalogHeader header, List<RenviVelRow> rows, string catalogProducerName = "METEL", ProgressLabelUpdater progressLabelUpdater = null, IMetelConverterWriter writer = null)
         {
             // Callers may inject a writer to capture output without touching the file system; the
             // default writes real files.
@@ -605,8 +605,8 @@ namespace RenviVel.WarehouseUtilities
 
     public interface IMetelConverterWriter
     {
-        void WriteCatalog(string outputFileName, MeftelCatalogHeader header, IGrouping<string, RenviVelRow> rows);
+        void WriteCatalog(string outputFileName, MetelCatalogHeader header, IGrouping<string, RenviVelRow> rows);
 
-        void WriteCatalog(TextWriter outputStream, MeftelCatalogHeader header, IGrouping<string, RenviVelRow> rows);
+        void WriteCatalog(TextWriter outputStream, MetelCatalogHeader header, IGrouping<string, RenviVelRow> rows);
     }
 }

@@ -33,7 +33,7 @@ namespace RenviVel.Tests
   'users': [
     { 'UserId': 1, 'UserName': 'anna', 'Password': 'prova', 'DefaultCompanyGuid': '" + CompanyA + @"',
       'Companies': [
-        { 'CompanyGuid': '" + CompanyA + @"', 'Features': [ 'MeftelConverterPlugin_Start', 'LabelPrinter_Start' ] },
+        { 'CompanyGuid': '" + CompanyA + @"', 'Features': [ 'MetelConverterPlugin_Start', 'LabelPrinter_Start' ] },
         { 'CompanyGuid': '" + CompanyB + @"', 'Features': [ 'BrivanixCatalogsTranslator_Start', 'ExportWorkedHours_Start' ] } ] }
   ]
 }")
@@ -51,7 +51,7 @@ namespace RenviVel.Tests
             ["InvoiceImporter_Start"] = "Importazione Fatture",
             ["LabelPrinter_Start"] = "Stampa Etichette",
             ["BrivanixCatalogsTranslator_Start"] = "Convertitore listino Brivanix",
-            ["MeftelConverterPlugin_Start"] = "Convertitore listino Metel",
+            ["MetelConverterPlugin_Start"] = "Convertitore listino Metel",
         };
 
         readonly RemoteServer m_server;
@@ -129,7 +129,7 @@ namespace RenviVel.Tests
             using (var container = LoggedInContainer(out var client, out var plugin))
             using (var form = Program.CreateMainForm(container))
             {
-                var expected = Allowed(container, "MeftelConverterPlugin_Start", "LabelPrinter_Start");
+                var expected = Allowed(container, "MetelConverterPlugin_Start", "LabelPrinter_Start");
 
                 Assert.NotEmpty(expected);
                 Assert.Equal(expected, Buttons(form));

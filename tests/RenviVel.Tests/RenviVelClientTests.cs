@@ -26,7 +26,7 @@ namespace RenviVel.Tests
       'DefaultCompanyGuid': '" + CompanyA + @"',
       'Companies': [
         { 'CompanyGuid': '" + CompanyA + @"', 'Features': [ 'LabelPrinter_Start', 'InvoiceImporter_Start' ] },
-        { 'CompanyGuid': '" + CompanyB + @"', 'Features': [ 'MeftelConverterPlugin_Start' ] } ] }
+        { 'CompanyGuid': '" + CompanyB + @"', 'Features': [ 'MetelConverterPlugin_Start' ] } ] }
   ]
 }")
         {
@@ -90,7 +90,7 @@ namespace RenviVel.Tests
             Assert.True(await client.SwitchCompany(Guid.Parse(RenviVelClientServer.CompanyB)));
 
             Assert.Equal(Guid.Parse(RenviVelClientServer.CompanyB), client.CurrentCompanyGuid);
-            Assert.Equal(new[] { "MeftelConverterPlugin_Start" }, client.EnabledFeatures);
+            Assert.Equal(new[] { "MetelConverterPlugin_Start" }, client.EnabledFeatures);
             Assert.Equal("Beta S.p.A.", (await client.Company.GetCompany()).RagioneSociale);
             await Assert.ThrowsAsync<InvalidCompanyException>(() => client.SwitchCompany(Guid.Parse(RenviVelClientServer.CompanyC)));
             Assert.Equal(Guid.Parse(RenviVelClientServer.CompanyB), client.CurrentCompanyGuid);

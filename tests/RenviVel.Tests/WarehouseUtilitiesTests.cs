@@ -23,7 +23,7 @@ namespace RenviVel.Tests
         public void Convert_WritesOneFixedWidthFilePerBrand()
         {
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            var header = new MeftelCatalogHeader { IdentificatoreTracciato = "LISTINO METEL", PartitaIVA = "01234567890", NumeroListinoPrezzi = "000001",
+            var header = new MetelCatalogHeader { IdentificatoreTracciato = "LISTINO METEL", PartitaIVA = "01234567890", NumeroListinoPrezzi = "000001",
                 DecorrenzaListinoPrezzi = DateTime.Today, DataUltimaVariazione = DateTime.Today, DescrizioneListinoPrezzi = "Prova", Filler = "", VersioneTracciatoListinoPrezzi = "021", ISOPartita = "" };
             var labels = new List<string>();
 

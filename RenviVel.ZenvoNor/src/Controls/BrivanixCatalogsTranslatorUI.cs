@@ -120,7 +120,7 @@ namespace RenviVel.ZenvoNor.Controls
                     Application.DoEvents();
             }
 
-            MeftelCatalogHeader headerData = new MeftelCatalogHeader();
+            MetelCatalogHeader headerData = new MetelCatalogHeader();
             headerData.IdentificatoreTracciato = "LISTINO RENVIVEL";
             headerData.PartitaIVA = "BRIVANIX";
             headerData.DescrizioneListinoPrezzi = "LISTINO PRODOTTO DA ZenvoNor";

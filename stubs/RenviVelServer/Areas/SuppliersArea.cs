@@ -1,7 +1,7 @@
 // Stand-in RenviVel server (stubs/RenviVelServer), suppliers area: the customers/suppliers list
 // (Customers/GetCustomersForList, filtered by the CustomersFilter sent) and the manufacturer
-// aliases of a supplier (ManufacturerAliases/GetManufacturerAliases), as the Meftel converter
-// (RenviVel.MeftelConverterPlugin) calls them, and the manufacturers search (Manufacturers/SearchManufacturers).
+// aliases of a supplier (ManufacturerAliases/GetManufacturerAliases), as the Metel converter
+// (RenviVel.MetelConverterPlugin) calls them, and the manufacturers search (Manufacturers/SearchManufacturers).
 // Data keys:
 //   "customers": [Cliente DTOs, e.g. { "IdCliente", "RagioneSociale", "PIVA", "CF", "IsCliente",
 //                 "IsFornitore", "CompanyGuid" (optional: without it the item is in every company) }]

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace RenviVel.MeftelConverterPlugin.Converters
+namespace RenviVel.MetelConverterPlugin.Converters
 {
     public class MageurConverter
     {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using RenviVel.MeftelConverterPlugin.Converters;
+using RenviVel.MetelConverterPlugin.Converters;
 
 using RenviVel.RemoteSDK;
 using RenviVel.Contracts;
@@ -14,9 +14,9 @@ using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 
-namespace RenviVel.MeftelConverterPlugin.Controls
+namespace RenviVel.MetelConverterPlugin.Controls
 {
-    public partial class MeftelConverterPluginUI : UserControl
+    public partial class MetelConverterPluginUI : UserControl
     {
         /// <summary>
         /// Only the constructor that takes a client sets this. The parameterless constructor leaves
@@ -24,12 +24,12 @@ namespace RenviVel.MeftelConverterPlugin.Controls
         /// </summary>
         readonly IRenviVelClient m_client;
 
-        public MeftelConverterPluginUI()
+        public MetelConverterPluginUI()
         {
             InitializeComponent();
         }
 
-        public MeftelConverterPluginUI(IRenviVelClient renviVelClient) : this()
+        public MetelConverterPluginUI(IRenviVelClient renviVelClient) : this()
         {
             m_client = renviVelClient;
         }
@@ -68,13 +68,13 @@ namespace RenviVel.MeftelConverterPlugin.Controls
 
             if (txtCatalogPath.Text.Trim().Length == 0)
             {
-                MessageBox.Show(this, "Selezionare il Listino Meftel prima di iniziare la conversione!", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Selezionare il Listino Metel prima di iniziare la conversione!", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
             if (!File.Exists(txtCatalogPath.Text))
             {
-                MessageBox.Show(this, "Non è possibile trovare il Listino Meftel selezionato!", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Non è possibile trovare il Listino Metel selezionato!", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -141,10 +141,10 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             // afterwards make up the skipped-row report.
             List<RenviVelRow> finalRows = converter.Convert(manufacturersAliases, type4Rows, invalidRows, rowsWithInvalidCode);
 
-            MeftelCatalogHeader type4HeaderData = new MeftelCatalogHeader();
+            MetelCatalogHeader type4HeaderData = new MetelCatalogHeader();
             type4HeaderData.IdentificatoreTracciato = "LISTINO RENVIVEL";
-            type4HeaderData.PartitaIVA = "MEFTELCONV";
-            type4HeaderData.DescrizioneListinoPrezzi = "LISTINO PRODOTTO DA MeftelConverter";
+            type4HeaderData.PartitaIVA = "METELCONV";
+            type4HeaderData.DescrizioneListinoPrezzi = "LISTINO PRODOTTO DA MetelConverter";
             // Two digits each for day, month and year, six characters in all.
             type4HeaderData.NumeroListinoPrezzi = DateTime.Now.ToString("ddMMyy");
             type4HeaderData.DecorrenzaListinoPrezzi = DateTime.Now;
@@ -173,7 +173,7 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             MessageBox.Show(this, message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private async void MeftelConverterPluginUI_Load(object sender, EventArgs e)
+        private async void MetelConverterPluginUI_Load(object sender, EventArgs e)
         {
             await OnCompanyChanged();
         }

@@ -1,4 +1,4 @@
-namespace RenviVel.MeftelConverterPlugin.Controls
+namespace RenviVel.MetelConverterPlugin.Controls
 {
     partial class SupplierSelectorUI
     {

@@ -7,13 +7,13 @@ using System.Threading.Tasks;
 using FileHelpers;
 using RenviVel.Clients;
 using RenviVel.Contracts;
-using RenviVel.MeftelConverterPlugin.Converters;
+using RenviVel.MetelConverterPlugin.Converters;
 using RenviVel.WarehouseUtilities;
 using Xunit;
 
 namespace RenviVel.Tests
 {
-    public class MeftelConverterTests
+    public class MetelConverterTests
     {
         private static string Line(string sigla, string code) =>
             sigla.PadRight(4) + code.PadRight(20) + ("Articolo " + code).PadRight(40) + "00010" + "00001" + "001" + "000000000012345" + "00500"
@@ -23,7 +23,7 @@ namespace RenviVel.Tests
         private const string Data = @"{
   'companies': [ { 'IdCompany': 1, 'CompanyGUID': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'RagioneSociale': 'Alfa S.r.l.' } ],
   'users': [ { 'UserId': 1, 'UserName': 'mario.rossi', 'Password': 'prova', 'DefaultCompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01',
-    'Companies': [ { 'CompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'Features': [ 'MeftelConverterPlugin_Start' ] } ] } ],
+    'Companies': [ { 'CompanyGuid': '6f1c2a9e-3b7d-4c51-9a0e-2d8f4b6c1a01', 'Features': [ 'MetelConverterPlugin_Start' ] } ] } ],
   'customers': [
     { 'IdCliente': 4, 'RagioneSociale': 'Cliente Uno', 'IsCliente': true, 'IsFornitore': false },
     { 'IdCliente': 5, 'RagioneSociale': 'Fornitore Due', 'IsCliente': false, 'IsFornitore': true },
@@ -59,7 +59,7 @@ namespace RenviVel.Tests
             var invalidRows = new List<MageuroRow>();
             var rowsWithInvalidCode = new List<MageuroRow>();
             var converted = new MageurConverter().Convert(aliases, rows, invalidRows, rowsWithInvalidCode);
-            MetelConverter.Convert(dir, new MeftelCatalogHeader { IdentificatoreTracciato = "LISTINO RENVIVEL", PartitaIVA = "MEFTELCONV", NumeroListinoPrezzi = "010125",
+            MetelConverter.Convert(dir, new MetelCatalogHeader { IdentificatoreTracciato = "LISTINO RENVIVEL", PartitaIVA = "METELCONV", NumeroListinoPrezzi = "010125",
                 DecorrenzaListinoPrezzi = DateTime.Today, DataUltimaVariazione = DateTime.Today, DescrizioneListinoPrezzi = "LISTINO", VersioneTracciatoListinoPrezzi = "020" }, converted);
 
             Assert.Equal(new[] { "XYZ1", "ZZZ9" }, invalidRows.Select(r => r.SiglaPiuCodiceProdotto.Trim()));

@@ -1,11 +1,11 @@
-using RenviVel.MeftelConverterPlugin.Controls;
+using RenviVel.MetelConverterPlugin.Controls;
 using RenviVel.RemoteSDK;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace RenviVel.MeftelConverterPlugin
+namespace RenviVel.MetelConverterPlugin
 {
     /// <summary>
     /// MEF exports one shared instance, so every host request for the plug-in reaches the same
@@ -13,16 +13,16 @@ namespace RenviVel.MeftelConverterPlugin
     /// </summary>
     [Export(typeof(IRenviVelRemotePlugin))]
     [PartCreationPolicy(CreationPolicy.Shared)]
-    public class MeftelConverterPlugin : IRenviVelRemotePlugin
+    public class MetelConverterPlugin : IRenviVelRemotePlugin
     {
-        private MeftelConverterPluginUI m_plugin;
+        private MetelConverterPluginUI m_plugin;
         private IRenviVelClient m_client;
         public string Icon => "\uE034";
         public string Name => "Convertitore listino Metel";
         public Color Color => Color.ForestGreen;
 
         [ImportingConstructor]
-        public MeftelConverterPlugin(IRenviVelClient client)
+        public MetelConverterPlugin(IRenviVelClient client)
         {
             m_client = client;
         }
@@ -36,13 +36,13 @@ namespace RenviVel.MeftelConverterPlugin
             // The control is built once and reused, so state kept in it survives repeated Create
             // calls.
             if (m_plugin == null)
-                m_plugin = new MeftelConverterPluginUI(m_client);
+                m_plugin = new MetelConverterPluginUI(m_client);
             return m_plugin;
         }
 
         public bool IsAuthorized(ISet<string> availableFeatures)
         {
-            return availableFeatures.Contains("MeftelConverterPlugin_Start");
+            return availableFeatures.Contains("MetelConverterPlugin_Start");
         }
 
         /// <summary>

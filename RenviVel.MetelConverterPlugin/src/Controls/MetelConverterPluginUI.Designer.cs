@@ -1,6 +1,6 @@
-namespace RenviVel.MeftelConverterPlugin.Controls
+namespace RenviVel.MetelConverterPlugin.Controls
 {
-    partial class MeftelConverterPluginUI
+    partial class MetelConverterPluginUI
     {
         /// <summary> 
         /// Variabile di progettazione necessaria.
@@ -28,11 +28,11 @@ namespace RenviVel.MeftelConverterPlugin.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MeftelConverterPluginUI));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MetelConverterPluginUI));
             this.grpHelp = new System.Windows.Forms.GroupBox();
             this.lblHelp = new System.Windows.Forms.Label();
             this.grpCatalogSelector = new System.Windows.Forms.GroupBox();
-            this.chkIncludeMeftelCode = new System.Windows.Forms.CheckBox();
+            this.chkIncludeMetelCode = new System.Windows.Forms.CheckBox();
             this.btnBrowseCatalogs = new System.Windows.Forms.Button();
             this.txtCatalogPath = new System.Windows.Forms.TextBox();
             this.lblCatalogSelector = new System.Windows.Forms.Label();
@@ -79,7 +79,7 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             // 
             this.grpCatalogSelector.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.grpCatalogSelector.Controls.Add(this.chkIncludeMeftelCode);
+            this.grpCatalogSelector.Controls.Add(this.chkIncludeMetelCode);
             this.grpCatalogSelector.Controls.Add(this.btnBrowseCatalogs);
             this.grpCatalogSelector.Controls.Add(this.txtCatalogPath);
             this.grpCatalogSelector.Controls.Add(this.lblCatalogSelector);
@@ -90,16 +90,16 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             this.grpCatalogSelector.TabStop = false;
             this.grpCatalogSelector.Text = "Selezione listino MAGEURO";
             // 
-            // chkIncludeMeftelCode
+            // chkIncludeMetelCode
             // 
-            this.chkIncludeMeftelCode.AutoSize = true;
-            this.chkIncludeMeftelCode.Location = new System.Drawing.Point(9, 50);
-            this.chkIncludeMeftelCode.Name = "chkIncludeMeftelCode";
-            this.chkIncludeMeftelCode.Size = new System.Drawing.Size(122, 17);
-            this.chkIncludeMeftelCode.TabIndex = 3;
-            this.chkIncludeMeftelCode.Text = "Importa i codici MEF";
-            this.chkIncludeMeftelCode.UseVisualStyleBackColor = true;
-            this.chkIncludeMeftelCode.Visible = false;
+            this.chkIncludeMetelCode.AutoSize = true;
+            this.chkIncludeMetelCode.Location = new System.Drawing.Point(9, 50);
+            this.chkIncludeMetelCode.Name = "chkIncludeMetelCode";
+            this.chkIncludeMetelCode.Size = new System.Drawing.Size(122, 17);
+            this.chkIncludeMetelCode.TabIndex = 3;
+            this.chkIncludeMetelCode.Text = "Importa i codici MEF";
+            this.chkIncludeMetelCode.UseVisualStyleBackColor = true;
+            this.chkIncludeMetelCode.Visible = false;
             // 
             // btnBrowseCatalogs
             // 
@@ -175,16 +175,16 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             // ofdCatalog
             // 
             this.ofdCatalog.DefaultExt = "txt";
-            this.ofdCatalog.FileName = "MEFTEL.txt";
-            this.ofdCatalog.Filter = "Listini MEFTEL|*.txt|Tutti i Files|*.*";
+            this.ofdCatalog.FileName = "METEL.txt";
+            this.ofdCatalog.Filter = "Listini METEL|*.txt|Tutti i Files|*.*";
             this.ofdCatalog.SupportMultiDottedExtensions = true;
-            this.ofdCatalog.Title = "Seleziona un Listino MEFTEL";
+            this.ofdCatalog.Title = "Seleziona un Listino METEL";
             // 
             // sfdCatalog
             // 
             this.sfdCatalog.DefaultExt = "txt";
-            this.sfdCatalog.FileName = "MEFTEL.txt";
-            this.sfdCatalog.Filter = "Listini MEFTEL|*.txt|Tutti i Files|*.*";
+            this.sfdCatalog.FileName = "METEL.txt";
+            this.sfdCatalog.Filter = "Listini METEL|*.txt|Tutti i Files|*.*";
             this.sfdCatalog.SupportMultiDottedExtensions = true;
             this.sfdCatalog.Title = "Scegli dove salvare il listino convertito";
             // 
@@ -214,7 +214,7 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             this.supplierSelector.Size = new System.Drawing.Size(579, 30);
             this.supplierSelector.TabIndex = 0;
             // 
-            // MeftelConverterPluginUI
+            // MetelConverterPluginUI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -223,9 +223,9 @@ namespace RenviVel.MeftelConverterPlugin.Controls
             this.Controls.Add(this.grpConversionState);
             this.Controls.Add(this.grpCatalogSelector);
             this.Controls.Add(this.grpHelp);
-            this.Name = "MeftelConverterPluginUI";
+            this.Name = "MetelConverterPluginUI";
             this.Size = new System.Drawing.Size(616, 419);
-            this.Load += new System.EventHandler(this.MeftelConverterPluginUI_Load);
+            this.Load += new System.EventHandler(this.MetelConverterPluginUI_Load);
             this.grpHelp.ResumeLayout(false);
             this.grpCatalogSelector.ResumeLayout(false);
             this.grpCatalogSelector.PerformLayout();
@@ -250,7 +250,7 @@ namespace RenviVel.MeftelConverterPlugin.Controls
         private System.Windows.Forms.OpenFileDialog ofdCatalog;
         private System.Windows.Forms.SaveFileDialog sfdCatalog;
         private System.Windows.Forms.FolderBrowserDialog fbdCatalog;
-        private System.Windows.Forms.CheckBox chkIncludeMeftelCode;
+        private System.Windows.Forms.CheckBox chkIncludeMetelCode;
         private System.Windows.Forms.Label lblProgress;
         private System.Windows.Forms.GroupBox grpSupplierSelector;
         private SupplierSelectorUI supplierSelector;

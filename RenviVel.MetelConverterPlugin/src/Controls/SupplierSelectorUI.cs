@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using RenviVel.Contracts;
 using System.Linq;
 
-namespace RenviVel.MeftelConverterPlugin.Controls
+namespace RenviVel.MetelConverterPlugin.Controls
 {
     public partial class SupplierSelectorUI : UserControl
     {
