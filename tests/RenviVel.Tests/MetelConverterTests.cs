@@ -58,7 +58,7 @@ namespace RenviVel.Tests
                 rows = new FixedFileEngine<MageuroRow>().ReadStream(reader);
             var invalidRows = new List<MageuroRow>();
             var rowsWithInvalidCode = new List<MageuroRow>();
-            var converted = new MageurConverter().Convert(aliases, rows, invalidRows, rowsWithInvalidCode);
+            var converted = new MageuroConverter().Convert(aliases, rows, invalidRows, rowsWithInvalidCode);
             MetelConverter.Convert(dir, new MetelCatalogHeader { IdentificatoreTracciato = "LISTINO RENVIVEL", PartitaIVA = "METELCONV", NumeroListinoPrezzi = "010125",
                 DecorrenzaListinoPrezzi = DateTime.Today, DataUltimaVariazione = DateTime.Today, DescrizioneListinoPrezzi = "LISTINO", VersioneTracciatoListinoPrezzi = "020" }, converted);
 

@@ -130,7 +130,7 @@ namespace RenviVel.MetelConverterPlugin.Controls
             var invalidRows = new List<MageuroRow>();
             lblProgress.Text = "Conversione delle righe di listino...";
             Application.DoEvents();
-            var converter = new MageurConverter();
+            var converter = new MageuroConverter();
             converter.OnProgress += (s, e) => {
                 // Increment clamps at Maximum, so a large step cannot push the bar past the row
                 // count.

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace RenviVel.MetelConverterPlugin.Converters
 {
-    public class MageurConverter
+    public class MageuroConverter
     {
 		public event EventHandler OnProgress;
 
