@@ -23,7 +23,7 @@ namespace RenviVel.Tests
         }
     }
 
-    /// <summary>The RenviVelClient wrappers whose routes came last: payment types and deadlines, schedules, manufacturers.</summary>
+    /// <summary>The RenviVelClient wrappers of payment types and deadlines, schedules and manufacturers.</summary>
     public class ClientGapsTests : IClassFixture<ClientGapsServer>
     {
         private readonly ClientGapsServer m_server;

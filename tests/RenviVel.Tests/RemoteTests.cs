@@ -126,7 +126,7 @@ namespace RenviVel.Tests
         [Fact]
         public void MainForm_AfterLogin_ShowsTheCompaniesAndExactlyTheAllowedPlugins()
         {
-            using (var container = LoggedInContainer(out var client, out var plugin))
+            using (var container = LoggedInContainer(out _, out _))
             using (var form = Program.CreateMainForm(container))
             {
                 var expected = Allowed(container, "MetelConverterPlugin_Start", "LabelPrinter_Start");
