@@ -82,7 +82,7 @@ namespace RenviVel.Clients
 
             try
             {
-                var version = messagesClient.GetMessagesAsync("Unknown").ConfigureAwait(false).GetAwaiter().GetResult();
+                messagesClient.GetMessagesAsync("Unknown").ConfigureAwait(false).GetAwaiter().GetResult();
             }
             catch (RenviVel.Contracts.SwaggerException)
             {
@@ -214,9 +214,7 @@ namespace RenviVel.Clients
         private async Task LoadUserAsync()
         {
             var userClient = GetUserClient();
-            var loggedUser = await userClient.CurrentAsync();
-
-            LoggedUser = loggedUser;
+            LoggedUser = await userClient.CurrentAsync();
             CurrentCompanyGuid = LoggedUser.CurrentCompanyGuid;
         }
 
@@ -418,14 +416,12 @@ namespace RenviVel.Clients
 
         private LoginClient GetLoginClient()
         {
-            var loginClient = new LoginClient(ServiceNewUrl + @"/a", m_client);
-            return loginClient;
+            return new LoginClient(ServiceNewUrl + @"/a", m_client);
         }
 
         private UserClient GetUserClient()
         {
-            var userClient = new UserClient(ServiceNewUrl + @"/a", m_client);
-            return userClient;
+            return new UserClient(ServiceNewUrl + @"/a", m_client);
         }
 
         private MessagesClient GetMessagesClient()
@@ -482,13 +478,13 @@ namespace RenviVel.Clients
             return Task.CompletedTask;
         }
 
-        private Task OnSignalrReconnected(string c)
+        private Task OnSignalrReconnected(string connectionId)
         {
             // Automatic reconnect yields a new ConnectionId, so the SignalRConnectionId header is
             // replaced here as well.
             if (m_client.DefaultRequestHeaders.Contains("SignalRConnectionId"))
                 m_client.DefaultRequestHeaders.Remove("SignalRConnectionId");
-            m_client.DefaultRequestHeaders.Add("SignalRConnectionId", c);
+            m_client.DefaultRequestHeaders.Add("SignalRConnectionId", connectionId);
             m_signalrReconnecting = false;
             NotifyConnected();
             return Task.CompletedTask;

@@ -34,8 +34,7 @@ namespace RenviVel.Clients
 
         private TrustsClient GetTrustsClient()
         {
-            var trustClient = new TrustsClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return trustClient;
+            return new TrustsClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         public async Task<Cliente> FindCustomerByVAT(string vatNumber)
@@ -79,8 +78,7 @@ namespace RenviVel.Clients
         public async Task<List<CustomerForList>> GetCustomersForList(string searchString)
         {
             var client = GetCustomersClient();
-            var result = await client.GetCustomersForListAsync(new CustomersFilter {HintSearch = searchString, IsCustomer = true, Count = 999999, Skip = 0}).ConfigureAwait(false);
-            return result;
+            return await client.GetCustomersForListAsync(new CustomersFilter {HintSearch = searchString, IsCustomer = true, Count = 999999, Skip = 0}).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -90,15 +88,13 @@ namespace RenviVel.Clients
         public async Task<List<CustomerForList>> GetSuppliersForList(string searchString)
         {
             var client = GetCustomersClient();
-            var result = await client.GetCustomersForListAsync(new CustomersFilter { HintSearch = searchString, IsSupplier = true, Count = 999999, Skip = 0 }).ConfigureAwait(false);
-            return result;
+            return await client.GetCustomersForListAsync(new CustomersFilter { HintSearch = searchString, IsSupplier = true, Count = 999999, Skip = 0 }).ConfigureAwait(false);
         }
 
         public async Task<Cliente> GetCustomerById(int customerId)
         {
             var client = GetCustomersClient();
-            var result = await client.GetAsync(customerId).ConfigureAwait(false);
-            return result;
+            return await client.GetAsync(customerId).ConfigureAwait(false);
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace RenviVel.Clients
 
         private HumanResourcesClient GetHumanResourcesClient()
         {
-            var humanResourcesClient = new HumanResourcesClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return humanResourcesClient;
+            return new HumanResourcesClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         public async Task<HumanResource> GetHumanResource(int resourceId)

@@ -20,8 +20,7 @@ namespace RenviVel.Clients
 
         private InvoiceImporterClient GetImporterClient()
         {
-            var importerClient = new InvoiceImporterClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return importerClient;
+            return new InvoiceImporterClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         /// <summary>

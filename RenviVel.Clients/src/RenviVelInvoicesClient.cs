@@ -28,24 +28,20 @@ namespace RenviVel.Clients
 
         private DocumentClient GetDocumentsClient()
         {
-            var documentsClient = new DocumentClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return documentsClient;
+            return new DocumentClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         private DocumentLogClient GetDocumentLogClient()
         {
-            var documentsClient = new DocumentLogClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return documentsClient;
+            return new DocumentLogClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         private ElectronicInvoicingClient GetElectronicInvoicingClient()
         {
-            var electronicInvoicingClient = new ElectronicInvoicingClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return electronicInvoicingClient;
+            return new ElectronicInvoicingClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         private DDTCauseClient GetDDTCauseClient()
         {
-            var DDTCauseClient = new DDTCauseClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return DDTCauseClient;
+            return new DDTCauseClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         public async Task<DocumentBuilderDocument> InsertOrUpdateDocument(DocumentBuilderDocumentWithOptions invoice)
@@ -177,9 +173,9 @@ namespace RenviVel.Clients
         /// </summary>
         public async Task<List<TipoCausaleDdt>> GetDDTCauses()
         {
-            var DDTCauseClient = GetDDTCauseClient();
+            var ddtCauseClient = GetDDTCauseClient();
 
-            return (await DDTCauseClient.GetAsync()).Where(c => c.Eliminato == 0).ToList();
+            return (await ddtCauseClient.GetAsync()).Where(c => c.Eliminato == 0).ToList();
         }
 
         public async Task<List<ProtocolsDefaultValues>> GetProtocolDefaultValues(int protocolId, int? customerId, int? jobOrderId, string documentType)

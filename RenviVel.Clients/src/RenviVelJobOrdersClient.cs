@@ -22,13 +22,11 @@ namespace RenviVel.Clients
 
         private JobOrderClient GetJobOrdersClient()
         {
-            var jobOrderClient = new JobOrderClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return jobOrderClient;
+            return new JobOrderClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         private WorkflowClient GetWorkflowClient()
         {
-            var filtroModelloClient = new WorkflowClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return filtroModelloClient;
+            return new WorkflowClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         /// <summary>

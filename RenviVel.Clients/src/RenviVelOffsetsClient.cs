@@ -21,8 +21,7 @@ namespace RenviVel.Clients
 
         private OffsetClient GetOffsetsClient()
         {
-            var businessnameClient = new OffsetClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return businessnameClient;
+            return new OffsetClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         /// <summary>

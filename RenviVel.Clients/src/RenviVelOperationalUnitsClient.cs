@@ -22,13 +22,9 @@ namespace RenviVel.Clients
             m_renviVelClient = renviVelClient;
         }
 
-        /// <summary>
-        /// Despite its name, this builds an OperationalUnitsClient, not an offsets client.
-        /// </summary>
-        private OperationalUnitsClient GetOffsetsClient()
+        private OperationalUnitsClient GetOperationalUnitsClient()
         {
-            var businessnameClient = new OperationalUnitsClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return businessnameClient;
+            return new OperationalUnitsClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         /// <summary>
@@ -36,13 +32,13 @@ namespace RenviVel.Clients
         /// </summary>
         public async Task<List<OperationalUnit>> GetOperationalUnits()
         {
-            var client = GetOffsetsClient();
+            var client = GetOperationalUnitsClient();
             return await client.GetAsync().ConfigureAwait(true);
         }
 
         public async Task<List<OperationalUnit>> GetAsync()
         {
-            var client = GetOffsetsClient();
+            var client = GetOperationalUnitsClient();
             return await client.GetAsync().ConfigureAwait(true);
         }
 

@@ -22,25 +22,21 @@ namespace RenviVel.Clients
 
         private ExpireModeClient GetExpireModesClient()
         {
-            var filtroModelloClient = new ExpireModeClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return filtroModelloClient;
+            return new ExpireModeClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         private ScheduleClient GetScheduleClient()
         {
-            var scheduleClient = new ScheduleClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return scheduleClient;
+            return new ScheduleClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         private ScheduleStateClient GetScheduleStateClient()
         {
-            var scheduleClient = new ScheduleStateClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return scheduleClient;
+            return new ScheduleStateClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         public async Task<List<TipoScadenza>> GetPaymentDeadlines()
         {
-            var filtroModelloClient = GetExpireModesClient();
-            var result = await filtroModelloClient.GetAsync().ConfigureAwait(false);
-            return result;
+            var expireModesClient = GetExpireModesClient();
+            return await expireModesClient.GetAsync().ConfigureAwait(false);
         }
         /// <summary>
         /// A null id returns null without calling the service.
@@ -49,9 +45,8 @@ namespace RenviVel.Clients
         {
             if (!paymentDeadlineId.HasValue)
                 return null;
-            var filtroModelloClient = GetExpireModesClient();
-            var result = await filtroModelloClient.GetExpireModeByIdAsync(paymentDeadlineId.Value).ConfigureAwait(false);
-            return result;
+            var expireModesClient = GetExpireModesClient();
+            return await expireModesClient.GetExpireModeByIdAsync(paymentDeadlineId.Value).ConfigureAwait(false);
         }
 
         /// <summary>

@@ -21,14 +21,12 @@ namespace RenviVel.Clients
 
         private PaymentModeClient GetPaymentTypesClient()
         {
-            var filtroModelloClient = new PaymentModeClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return filtroModelloClient;
+            return new PaymentModeClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         public async Task<List<TipoPagamento>> GetPaymentTypes()
         {
-            var filtroModelloClient = GetPaymentTypesClient();
-            var result = await filtroModelloClient.GetAsync().ConfigureAwait(false);
-            return result;
+            var paymentTypesClient = GetPaymentTypesClient();
+            return await paymentTypesClient.GetAsync().ConfigureAwait(false);
         }
 
         /// <summary>
@@ -39,9 +37,8 @@ namespace RenviVel.Clients
         {
             if (!paymentTypeId.HasValue)
                 return null;
-            var filtroModelloClient = GetPaymentTypesClient();
-            var result = await filtroModelloClient.GetPaymentModeByIdAsync(paymentTypeId.Value).ConfigureAwait(false);
-            return result;
+            var paymentTypesClient = GetPaymentTypesClient();
+            return await paymentTypesClient.GetPaymentModeByIdAsync(paymentTypeId.Value).ConfigureAwait(false);
         }
     }
 }

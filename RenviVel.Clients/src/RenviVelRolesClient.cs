@@ -22,8 +22,7 @@ namespace RenviVel.Clients
 
         private UserCharactersClient GetUserCharactersClient()
         {
-            var userCharactersClient = new UserCharactersClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return userCharactersClient;
+            return new UserCharactersClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
 
         /// <summary>

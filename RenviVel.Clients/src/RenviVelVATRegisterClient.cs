@@ -32,8 +32,7 @@ namespace RenviVel.Clients
         public async Task<List<RegistroIVA>> GetVatRegisters()
         {
             var client = GetVATRegisterClient();
-            var vatRegisters = await client.GetAsync();
-            return vatRegisters;
+            return await client.GetAsync();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace RenviVel.Clients
 
         private SurveyWizardApiClient GetSurveyWizardClient()
         {
-            var httpClient = new SurveyWizardApiClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
-            return httpClient;
+            return new SurveyWizardApiClient(m_client) { BaseUrl = m_renviVelClient.BaseUrl };
         }
         /// <summary>
         /// All three notifications share the PhoneCall shape: caller number, called number and IVR
