@@ -350,14 +350,14 @@ namespace Renvivel.ExporterWorkedHoursPlugin
                 }
                 foreach (var col in colsToWrite)
                 {
-                    var mygetValue = col.GetValue(item);
-                    int actualColumnNumbre = startColumn + col.Order;
+                    var value = col.GetValue(item);
+                    int columnIndex = startColumn + col.Order;
                     // The style captured from the template is applied before the value.
                     // DoPostProcess then sees and can adjust that style.
-                    document.Range[row, actualColumnNumbre].CellStyle = col.Style;
-                    ExcelExportUtilities.SetValue(document, row, actualColumnNumbre, mygetValue); 
-                    col.DoPostProcess(item, document, row, actualColumnNumbre);
-                    lastColumn = actualColumnNumbre;
+                    document.Range[row, columnIndex].CellStyle = col.Style;
+                    ExcelExportUtilities.SetValue(document, row, columnIndex, value); 
+                    col.DoPostProcess(item, document, row, columnIndex);
+                    lastColumn = columnIndex;
                 }
                 foreach (var acs in m_additionalColumnSources)
                 {
@@ -460,8 +460,8 @@ namespace Renvivel.ExporterWorkedHoursPlugin
 
             currentRow += m_additionalColumnNames.Count;
 
-            document.AutofitColumn(2);
-            document.AutofitColumn(3);
+            document.AutofitColumn(column);
+            document.AutofitColumn(column + 1);
 
             for (int k = startRow; k < currentRow; k++)
             {

@@ -43,7 +43,7 @@ namespace Renvivel.ExporterWorkedHoursPlugin
         public void GenerateExcel(string templatePath, List<WorkedHoursDays> data, string savePath)
         {
             // The stream is disposed only after the engine is closed, because the workbook reads
-            // from it. An exception before line 520 leaves it open.
+            // from it. An exception before templateStream.Dispose() leaves it open.
             Stream templateStream = null;
 
             if (string.IsNullOrEmpty(templatePath))

@@ -44,17 +44,17 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
             WorkDate = source.WorkDate ?? new DateTimeOffset();
             // Find returns null when no salary matches this order and category, and reading
             // IsDefault then throws, so every record needs a matching salary entry.
-            var hodOrder = selHumanResource.OrdersSalaries.Where(s => s.FkServiceOrder == (long?)source.FkServiceOrder).ToList()
+            var isDefaultSalary = selHumanResource.OrdersSalaries.Where(s => s.FkServiceOrder == (long?)source.FkServiceOrder).ToList()
                             .Find(sal => sal.FkWorkTimeCategoryId == source.WorkTimeCategoryId).IsDefault;
             // Each record's hours go to one bucket per flag: regular when the salary is default,
             // plus overtime or absence by category; other only when none apply.
-            Hours = hodOrder ? source.Hours ?? 0 : 0;
+            Hours = isDefaultSalary ? source.Hours ?? 0 : 0;
             HoursOvertime = _salary.IsExtraordinary ? source.Hours ?? 0 : 0;
             HoursAbsence = _salary.IsAbsent ? source.Hours ?? 0 : 0;
-            HoursOther = !hodOrder && !_salary.IsExtraordinary && !_salary.IsAbsent ? source.Hours ?? 0 : 0;
+            HoursOther = !isDefaultSalary && !_salary.IsExtraordinary && !_salary.IsAbsent ? source.Hours ?? 0 : 0;
             KMReal = source.TravelDistance ?? 0;
             KMModified = 0;
-            // Repeats the same lookup as hodOrder: default salaries get no call-out right, others
+            // Repeats the same lookup as isDefaultSalary: default salaries get no call-out right, others
             // take CallRight or 0.
             DDC = selHumanResource.OrdersSalaries.Where(s => s.FkServiceOrder == (long?)source.FkServiceOrder).ToList().Find(sal => sal.FkWorkTimeCategoryId == source.WorkTimeCategoryId).IsDefault ? 0 : source.CallRight ?? 0;
             Transfer = false;
