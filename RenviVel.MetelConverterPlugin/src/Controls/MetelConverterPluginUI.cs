@@ -117,14 +117,14 @@ namespace RenviVel.MetelConverterPlugin.Controls
 
 
             // Any byte outside ASCII is decoded as '?'.
-            StreamReader type4Stream = new StreamReader(this.txtCatalogPath.Text, Encoding.ASCII);
-            var type4Engine = new FixedFileEngine<MageuroRow>();
-            MageuroRow[] type4Rows = type4Engine.ReadStream(type4Stream);
+            StreamReader mageuroStream = new StreamReader(this.txtCatalogPath.Text, Encoding.ASCII);
+            var mageuroEngine = new FixedFileEngine<MageuroRow>();
+            MageuroRow[] mageuroRows = mageuroEngine.ReadStream(mageuroStream);
 
             pbState.Increment(1);
             Application.DoEvents();
             // From here on, one bar step stands for one source row.
-            pbState.Maximum = type4Rows.Length;
+            pbState.Maximum = mageuroRows.Length;
 
             var rowsWithInvalidCode = new List<MageuroRow>();
             var invalidRows = new List<MageuroRow>();
@@ -139,21 +139,21 @@ namespace RenviVel.MetelConverterPlugin.Controls
             };
             // Both lists go in empty. The converter's rows land in them, and their counts
             // afterwards make up the skipped-row report.
-            List<RenviVelRow> finalRows = converter.Convert(manufacturersAliases, type4Rows, invalidRows, rowsWithInvalidCode);
+            List<RenviVelRow> finalRows = converter.Convert(manufacturersAliases, mageuroRows, invalidRows, rowsWithInvalidCode);
 
-            MetelCatalogHeader type4HeaderData = new MetelCatalogHeader();
-            type4HeaderData.IdentificatoreTracciato = "LISTINO RENVIVEL";
-            type4HeaderData.PartitaIVA = "METELCONV";
-            type4HeaderData.DescrizioneListinoPrezzi = "LISTINO PRODOTTO DA MetelConverter";
+            MetelCatalogHeader headerData = new MetelCatalogHeader();
+            headerData.IdentificatoreTracciato = "LISTINO RENVIVEL";
+            headerData.PartitaIVA = "METELCONV";
+            headerData.DescrizioneListinoPrezzi = "LISTINO PRODOTTO DA MetelConverter";
             // Two digits each for day, month and year, six characters in all.
-            type4HeaderData.NumeroListinoPrezzi = DateTime.Now.ToString("ddMMyy");
-            type4HeaderData.DecorrenzaListinoPrezzi = DateTime.Now;
+            headerData.NumeroListinoPrezzi = DateTime.Now.ToString("ddMMyy");
+            headerData.DecorrenzaListinoPrezzi = DateTime.Now;
             // The three header dates share one value, so they always agree.
-            type4HeaderData.DataDecorrenzaListinoGrossista = type4HeaderData.DecorrenzaListinoPrezzi;
-            type4HeaderData.DataUltimaVariazione = type4HeaderData.DecorrenzaListinoPrezzi;
-            type4HeaderData.VersioneTracciatoListinoPrezzi = "020";
+            headerData.DataDecorrenzaListinoGrossista = headerData.DecorrenzaListinoPrezzi;
+            headerData.DataUltimaVariazione = headerData.DecorrenzaListinoPrezzi;
+            headerData.VersioneTracciatoListinoPrezzi = "020";
 
-            MetelConverter.Convert(outputDirectory, type4HeaderData, finalRows, "METEL", m => { lblProgress.Text = m; }, null);
+            MetelConverter.Convert(outputDirectory, headerData, finalRows, "METEL", m => { lblProgress.Text = m; }, null);
             pbState.Value = pbState.Maximum;
             Application.DoEvents();
             lblProgress.Text = "Completato!";
@@ -164,7 +164,7 @@ namespace RenviVel.MetelConverterPlugin.Controls
                 message += string.Format(
                     "\r\n\r\n{0} righe su {1} non sono state esportate perché non hanno un codice METEL valido."
                     , rowsWithInvalidCode.Count
-                    , type4Rows.Length);
+                    , mageuroRows.Length);
             }
             if (invalidRows.Count > 0)
             {

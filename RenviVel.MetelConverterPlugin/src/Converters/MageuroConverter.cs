@@ -10,12 +10,12 @@ namespace RenviVel.MetelConverterPlugin.Converters
     {
 		public event EventHandler OnProgress;
 
-		public List<RenviVelRow> Convert(List<ManufacturerAliasEx> manufacturersAliases, IEnumerable<MageuroRow> type4Rows, List<MageuroRow> invalidRows, List<MageuroRow> rowsWithInvalidCode)
+		public List<RenviVelRow> Convert(List<ManufacturerAliasEx> manufacturersAliases, IEnumerable<MageuroRow> mageuroRows, List<MageuroRow> invalidRows, List<MageuroRow> rowsWithInvalidCode)
 		{
 			var result = new List<RenviVelRow>();
 			var progress = 0;
 
-			foreach (var row in type4Rows)
+			foreach (var row in mageuroRows)
 			{
 				var code = row.Sigla.Trim();
 

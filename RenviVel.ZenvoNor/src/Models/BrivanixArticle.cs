@@ -62,23 +62,23 @@ namespace RenviVel.ZenvoNor.Models
         public RenviVelRow ToRenviVelRow(List<BrivanixCatalogRow> catalog, List<BrivanixManufacturer> manufacturers)
         {
             // Only the first matching price row counts; with no match the trade price becomes 0.
-            BrivanixCatalogRow tblList = catalog.FirstOrDefault(c => c.Codice == this.CodiceArticolo);
+            BrivanixCatalogRow catalogRow = catalog.FirstOrDefault(c => c.Codice == this.CodiceArticolo);
             // Only the first matching manufacturer counts; with no match the discount family stays
             // null.
-            BrivanixManufacturer tblCrs = manufacturers.FirstOrDefault(c => c.Codice == this.CodiceFornitore);
+            BrivanixManufacturer manufacturer = manufacturers.FirstOrDefault(c => c.Codice == this.CodiceFornitore);
 
-            RenviVelRow proRow = new RenviVelRow();
-            proRow.SiglaMarchio = "MRT";
-            proRow.DescrizioneProdotto = this.DescrizioneArticolo;
-            proRow.UnitaDiMisura = this.UnitaMisura;
-            proRow.PrezzoAlRivenditore = tblList?.PrezzoNetto ?? 0;
+            RenviVelRow row = new RenviVelRow();
+            row.SiglaMarchio = "MRT";
+            row.DescrizioneProdotto = this.DescrizioneArticolo;
+            row.UnitaDiMisura = this.UnitaMisura;
+            row.PrezzoAlRivenditore = catalogRow?.PrezzoNetto ?? 0;
             // Retail price copies the trade price, so both equal the supplier price or both are 0.
-            proRow.PrezzoAlPubblico = proRow.PrezzoAlRivenditore;
-            proRow.CodiceProdottoAzienda = this.CodiceArticolo;
-            proRow.MoltiplicatorePrezzo = 100000;
-            proRow.FamigliaDiSconto = tblCrs?.Descrizione;
+            row.PrezzoAlPubblico = row.PrezzoAlRivenditore;
+            row.CodiceProdottoAzienda = this.CodiceArticolo;
+            row.MoltiplicatorePrezzo = 100000;
+            row.FamigliaDiSconto = manufacturer?.Descrizione;
 
-            return proRow;
+            return row;
         }
     }
 }
