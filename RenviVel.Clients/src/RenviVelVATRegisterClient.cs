@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using RenviVel.RemoteSDK;
+using RenviVel.RemoteSDK.Enums;
 
 namespace RenviVel.Clients
 {
@@ -36,14 +37,14 @@ namespace RenviVel.Clients
         }
 
         /// <summary>
-        /// Filtering is done client side after loading all registers; only those whose Stato equals
-        /// 1 are kept.
+        /// Filtering is done client side after loading all registers; only those whose Stato is
+        /// VatRegisterStatus.Enabled are kept.
         /// </summary>
         public async Task<List<RegistroIVA>> GetEnabledVatRegisters()
         {
             var client = GetVATRegisterClient();
             var vatRegisters = await client.GetAsync();
-            return vatRegisters.Where(r => r.Stato == 1).ToList();
+            return vatRegisters.Where(r => r.Stato == (int)VatRegisterStatus.Enabled).ToList();
         }
     }
 }
