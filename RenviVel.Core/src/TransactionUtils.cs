@@ -12,13 +12,13 @@ namespace RenviVel.Core
         {
             // ReadCommitted, with the maximum timeout allowed by the machine configuration.
             // Required joins an outer scope if there is one.
-            var txU = new TransactionOptions()
+            var transactionOptions = new TransactionOptions()
             {
                 IsolationLevel = IsolationLevel.ReadCommitted,
                 Timeout = TransactionManager.MaximumTimeout
             };
 
-            return new TransactionScope(TransactionScopeOption.Required, txU);
+            return new TransactionScope(TransactionScopeOption.Required, transactionOptions);
         }
 
         /// <summary>
@@ -28,13 +28,13 @@ namespace RenviVel.Core
         {
             // Serializable keeps range locks until commit, so concurrent callers can block one
             // another or deadlock.
-            var txU = new TransactionOptions()
+            var transactionOptions = new TransactionOptions()
             {
                 IsolationLevel = IsolationLevel.Serializable,
                 Timeout = TransactionManager.MaximumTimeout
             };
 
-            return new TransactionScope(TransactionScopeOption.Required, txU);
+            return new TransactionScope(TransactionScopeOption.Required, transactionOptions);
         }
     }
 }

@@ -39,14 +39,14 @@ namespace RenviVel.Remote
         private void LoadCustomFonts()
         {
             byte[] fontArray = Resources.Simple_Line_Icons;
-            int dataLenght = fontArray.Length;
-            IntPtr ptrData = Marshal.AllocCoTaskMem(dataLenght);
+            int dataLength = fontArray.Length;
+            IntPtr ptrData = Marshal.AllocCoTaskMem(dataLength);
 
             // AddMemoryFont reads from unmanaged memory, so the resource bytes are copied into a
             // block that must stay allocated while the collection uses the font.
-            Marshal.Copy(fontArray, 0, ptrData, dataLenght);
+            Marshal.Copy(fontArray, 0, ptrData, dataLength);
 
-            this.m_pfc.AddMemoryFont(ptrData, dataLenght);
+            this.m_pfc.AddMemoryFont(ptrData, dataLength);
         }
     }
 }

@@ -403,9 +403,7 @@ namespace RenviVel.WarehouseUtilities
             // Round-tripping through UTF-16 returns the same string; the description is passed
             // through unchanged.
             byte[] to = Encoding.Unicode.GetBytes(from);
-            var result = Encoding.Unicode.GetString(to, 0, to.Length);
-
-            return result;
+            return Encoding.Unicode.GetString(to, 0, to.Length);
         }
 
         public override string FieldToString(object from)
@@ -437,11 +435,11 @@ namespace RenviVel.WarehouseUtilities
 
         public override string FieldToString(object from)
         {
-            var valueInDecimalString = ((decimal)from);
+            var value = ((decimal)from);
             // The value is scaled by 10000 and rounded to an integer, then zero-padded to m_Size
             // digits. Example: 12.34567 becomes 123457 and, with size 16, "0000000000123457". With
             // the default size 0 the format string is empty.
-            return Math.Round(valueInDecimalString * 10000).ToString(new string('0', m_Size));
+            return Math.Round(value * 10000).ToString(new string('0', m_Size));
         }
     }
 
@@ -466,10 +464,10 @@ namespace RenviVel.WarehouseUtilities
 
         public override string FieldToString(object from)
         {
-            var valueInDecimalString = ((decimal)from);
+            var value = ((decimal)from);
             // Scaled by 1000 and rounded; with the parameterless constructor m_Size is 0, so no
             // padding width is enforced.
-            return Math.Round(valueInDecimalString * 1000).ToString(new string('0', m_Size));
+            return Math.Round(value * 1000).ToString(new string('0', m_Size));
         }
     }
 
@@ -494,10 +492,10 @@ namespace RenviVel.WarehouseUtilities
 
         public override string FieldToString(object from)        
         {
-            var valueInDecimalString = ((decimal)from);
+            var value = ((decimal)from);
             // Scaled by 100 and rounded. Example: 123.456 becomes 12346. MetelRow and MageuroRow
             // use the parameterless constructor, so their output is not padded here.
-            return Math.Round(valueInDecimalString * 100).ToString(new string('0', m_Size));
+            return Math.Round(value * 100).ToString(new string('0', m_Size));
         }
     }
 

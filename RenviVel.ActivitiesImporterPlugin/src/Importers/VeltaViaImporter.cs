@@ -43,7 +43,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                     try
                     {
                         // The progress mode is fetched again before each insert, never cached.
-                        var mode1 = m_client.Todolist.GetActivityProgressAmountSuggestion(workflowId, projectId, false).GetAwaiter().GetResult();
+                        var progressAmountMode = m_client.Todolist.GetActivityProgressAmountSuggestion(workflowId, projectId, false).GetAwaiter().GetResult();
                         m_client.Todolist.InsertOrUpdateTask(new TodoListTask
                         {
                             CreatedBy = m_client.LoggedUser.UserId,
@@ -52,7 +52,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                             Duration = 0,
                             TaskBoardStatus = -1,
                             RelatedWorkFlow = workflowId,
-                            ActivitiesProgressAmountMode = mode1,
+                            ActivitiesProgressAmountMode = progressAmountMode,
                             Multiplier = 1,
                             MultiplierUnitOfMeasure = "",
                             Tags = new List<TodoListTaskTag>
@@ -125,7 +125,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                 {
                     try
                     {
-                        var mode1 = m_client.Todolist.GetActivityProgressAmountSuggestion(workflowId, projectId, false).GetAwaiter().GetResult();
+                        var progressAmountMode = m_client.Todolist.GetActivityProgressAmountSuggestion(workflowId, projectId, false).GetAwaiter().GetResult();
                         m_client.Todolist.InsertOrUpdateTask(new TodoListTask
                         {
                             CreatedBy = m_client.LoggedUser.UserId,
@@ -135,7 +135,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                             DueDate = date,
                             TaskBoardStatus = -1,
                             RelatedWorkFlow = workflowId,
-                            ActivitiesProgressAmountMode = mode1,
+                            ActivitiesProgressAmountMode = progressAmountMode,
                             Multiplier = totalAmount * quantity,
                             MultiplierUnitOfMeasure = "PZ",
                             Tags = new List<TodoListTaskTag>

@@ -38,16 +38,14 @@ namespace RenviVel.Core.Composition
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
             // Returns null when there is no export. Web API and MVC then use their default
             // implementation. More than one export throws.
-            var retValue = m_container.GetExportedValueOrDefault<object>(key);
-            return retValue;
+            return m_container.GetExportedValueOrDefault<object>(key);
         }
 
         public IEnumerable<object> GetServices(Type serviceType)
         {
             if (serviceType == null) throw new ArgumentNullException("serviceType");
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
-            var retValue = m_container.GetExportedValues<object>(key);
-            return retValue;
+            return m_container.GetExportedValues<object>(key);
         }
 
         public System.Web.Http.Dependencies.IDependencyScope BeginScope()
@@ -89,16 +87,14 @@ namespace RenviVel.Core.Composition
         {
             if (serviceType == null) throw new ArgumentNullException("serviceType");
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
-            var retValue = GetTrackedExports(key, ImportCardinality.ZeroOrOne).Select(e => e.Value).FirstOrDefault();
-            return retValue;
+            return GetTrackedExports(key, ImportCardinality.ZeroOrOne).Select(e => e.Value).FirstOrDefault();
         }
 
         public IEnumerable<object> GetServices(Type serviceType)
         {
             if (serviceType == null) throw new ArgumentNullException("serviceType");
             var key = System.ComponentModel.Composition.AttributedModelServices.GetContractName(serviceType);
-            var retValue = GetTrackedExports(key, ImportCardinality.ZeroOrMore).Select(e => e.Value).ToList();
-            return retValue;
+            return GetTrackedExports(key, ImportCardinality.ZeroOrMore).Select(e => e.Value).ToList();
         }
     }
 }

@@ -58,36 +58,36 @@ namespace RenviVel.Core.Utilities
         /// Deep copy made by a JSON round trip. Only members the serializer handles are copied, and
         /// the copy is not tracked.
         /// </summary>
-        public static T Clone<T>(this T pThis) where T : EntityObject
+        public static T Clone<T>(this T source) where T : EntityObject
         {
-            var pattern = JsonConvert.SerializeObject(pThis);
+            var json = JsonConvert.SerializeObject(source);
 
-            return JsonConvert.DeserializeObject<T>(pattern);
+            return JsonConvert.DeserializeObject<T>(json);
         }
 
-        public static EntityCollection<T> Clone<T>(this EntityCollection<T> pThis) where T : class
+        public static EntityCollection<T> Clone<T>(this EntityCollection<T> source) where T : class
         {
-            var pattern = JsonConvert.SerializeObject(pThis);
+            var json = JsonConvert.SerializeObject(source);
 
-            return JsonConvert.DeserializeObject<EntityCollection<T>>(pattern);
+            return JsonConvert.DeserializeObject<EntityCollection<T>>(json);
         }
 
         /// <summary>
         /// Copies the serialized values onto an existing object. The second overload allows a
         /// destination of a different type, with properties matched by JSON name.
         /// </summary>
-        public static void CloneInPlace<T>(this T pThis, T destination) where T : class
+        public static void CloneInPlace<T>(this T source, T destination) where T : class
         {
-            var pattern = JsonConvert.SerializeObject(pThis);
+            var json = JsonConvert.SerializeObject(source);
 
-            JsonConvert.PopulateObject(pattern, destination);
+            JsonConvert.PopulateObject(json, destination);
         }
 
-        public static void CloneInPlace<T, K>(this T pThis, K destination) where T : class
+        public static void CloneInPlace<T, K>(this T source, K destination) where T : class
         {
-            var pattern = JsonConvert.SerializeObject(pThis);
+            var json = JsonConvert.SerializeObject(source);
 
-            JsonConvert.PopulateObject(pattern, destination);
+            JsonConvert.PopulateObject(json, destination);
         }
 
         /// <summary>

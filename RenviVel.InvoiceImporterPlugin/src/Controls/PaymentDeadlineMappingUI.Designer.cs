@@ -27,8 +27,8 @@ namespace RenviVel.InvoiceImporterPlugin.Controls
             this.cbMappedType.Items.AddRange(paymentDeadlines.ToArray());
             this.cbMappedType.SelectedIndexChanged += (object sender, EventArgs args) =>
             {
-                var selectedVatType = this.cbMappedType.SelectedItem as PaymentDeadlineForList;
-                settingsService.SetPaymentDeadlinesMapping(type, selectedVatType?.Id ?? 0);
+                var selectedPaymentDeadline = this.cbMappedType.SelectedItem as PaymentDeadlineForList;
+                settingsService.SetPaymentDeadlinesMapping(type, selectedPaymentDeadline?.Id ?? 0);
             };
 
             if (settingsService.GetPaymentDeadline(type, out int configuredId))

@@ -25,7 +25,7 @@ namespace RenviVel.InvoiceImporterPlugin.Services
 		private Dictionary<string, int> m_paymentTypes;
 		private Dictionary<string, int> m_paymentDeadlines;
 		private Dictionary<string, int> m_vatTypes;
-		private Dictionary<string, int> m_vatRegisters;
+		private Dictionary<string, int> m_documentTypes;
 
 		public List<RegistroIVA> VatRegisters { get; private set; }
 
@@ -62,28 +62,28 @@ namespace RenviVel.InvoiceImporterPlugin.Services
 		/// </summary>
 		public void LoadDocumentTypes(IEnumerable<string> documentTypes)
 		{
-			m_vatRegisters = new Dictionary<string, int>();
+			m_documentTypes = new Dictionary<string, int>();
 
 			foreach (var documentType in documentTypes)
 			{
-				if (!string.IsNullOrWhiteSpace(documentType) && !m_vatRegisters.ContainsKey(documentType))
+				if (!string.IsNullOrWhiteSpace(documentType) && !m_documentTypes.ContainsKey(documentType))
 				{
 					// Choices live under HKCU per company GUID, so switching company needs a
 					// reload to pick up that company's mappings.
 					var id = Convert.ToInt32(RegistryHelper.Get(Registry.CurrentUser, @"RenviVel\RenviVel.Remote\InvoiceImporter" + @"\" + m_client.CurrentCompanyGuid + @"\DocumentTypes" + @"\" + documentType, 0));
-					m_vatRegisters.Add(documentType, id);
+					m_documentTypes.Add(documentType, id);
 				}
 			}
 		}
 
 		public List<string> GetDocumentTypes()
 		{
-			return m_vatRegisters.Keys.OrderBy(k => k).ToList();
+			return m_documentTypes.Keys.OrderBy(k => k).ToList();
 		}
 
 		public void SetDocumentTypeMapping(string documentType, int vatRegisterId)
 		{
-			m_vatRegisters[documentType] = vatRegisterId;
+			m_documentTypes[documentType] = vatRegisterId;
 
 			RegistryHelper.Set(Registry.CurrentUser, @"RenviVel\RenviVel.Remote\InvoiceImporter" + @"\" + m_client.CurrentCompanyGuid + @"\DocumentTypes" + @"\" + documentType, vatRegisterId, RegistryValueKind.DWord);
 		}
@@ -94,7 +94,7 @@ namespace RenviVel.InvoiceImporterPlugin.Services
 		/// </summary>
 		public bool GetDocumentType(string documentType, out int vatRegisterId)
 		{
-			return m_vatRegisters.TryGetValue(documentType, out vatRegisterId);
+			return m_documentTypes.TryGetValue(documentType, out vatRegisterId);
 		}
 
 		public void LoadDDTProtocols(IEnumerable<string> documentNumbers)

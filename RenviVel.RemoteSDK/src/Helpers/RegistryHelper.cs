@@ -28,8 +28,8 @@ namespace RenviVel.RemoteSDK.Helpers
                 // key stays open.
                 using (subKey)
                 {
-                    var path1 = string.Join("\\", sections.Skip(1));
-                    subKey.Set(path1, value, type);
+                    var remainingPath = string.Join("\\", sections.Skip(1));
+                    subKey.Set(remainingPath, value, type);
                 }
             }
             else
@@ -52,8 +52,8 @@ namespace RenviVel.RemoteSDK.Helpers
 
                 using (subKey)
                 {
-                    var path1 = string.Join("\\", sections.Skip(1));
-                    return subKey.Get(path1, defaultValue);
+                    var remainingPath = string.Join("\\", sections.Skip(1));
+                    return subKey.Get(remainingPath, defaultValue);
                 }
             }
             else
@@ -75,8 +75,8 @@ namespace RenviVel.RemoteSDK.Helpers
 
                 using (subKey)
                 {
-                    string path1 = string.Join("\\", sections.Skip(1));
-                    subKey.Delete(path1, throwOnMissingValue);
+                    string remainingPath = string.Join("\\", sections.Skip(1));
+                    subKey.Delete(remainingPath, throwOnMissingValue);
                 }
             }
             else
