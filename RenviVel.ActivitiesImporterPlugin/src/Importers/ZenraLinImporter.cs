@@ -42,9 +42,9 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
             {
                 // Read row
 
-                var codComm = Convert.ToString(row[0]);
+                var description = Convert.ToString(row[0]);
                 var codLav = Convert.ToString(row[1]);
-                var descrComm = Convert.ToString(row[2]);
+                var measurementUnit = Convert.ToString(row[2]);
 
                 var ewkAmount = Convert.ToDecimal(row[3]); // PrezzoUnitLavData = Importo
                 var epcAmount = Convert.ToDecimal(row[4]); // PrezzoUnitMatData = Costo Unit
@@ -54,7 +54,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                 var cost = Convert.ToDecimal(row[8]);
 
                 var markup = Convert.ToDecimal(row[9]);
-                var qty = Convert.ToDecimal(row[10]);
+                var markupAbsolute = Convert.ToDecimal(row[10]);
 
                 // Get corresponding task
 
@@ -88,7 +88,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                         Price = ewkUnitPrice * budget,
                         Type = "EWK",
                         EntityKeyId = defaultRoleId,
-                        Description = $"LAVORO - {codComm}",
+                        Description = $"LAVORO - {description}",
                         Markup = markup
                     });
                 }
@@ -110,7 +110,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                         Price = unitPrice * ewkAmount,
                         Type = "EPC",
                         EntityKeyId = 1,
-                        Description = $"COSTO UNITARIO - {codComm}",
+                        Description = $"COSTO UNITARIO - {description}",
                         Markup = markup
                     });
                 }
@@ -130,7 +130,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                         Price = unitPrice * ewkAmount,
                         Type = "EPC",
                         EntityKeyId = 1,
-                        Description = $"SFRIDI - {codComm}",
+                        Description = $"SFRIDI - {description}",
                         Markup = markup
                     });
                 }
@@ -150,7 +150,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                         Price = unitPrice * ewkAmount,
                         Type = "EPC",
                         EntityKeyId = 1,
-                        Description = $"FISSAGGIO - {codComm}",
+                        Description = $"FISSAGGIO - {description}",
                         Markup = markup
                     });
                 }
@@ -170,7 +170,7 @@ namespace RenviVel.ActivitiesImporterPlugin.Importers
                         Price = unitPrice * ewkAmount,
                         Type = "EPC",
                         EntityKeyId = 1,
-                        Description = $"LOGISTICA - {codComm}",
+                        Description = $"LOGISTICA - {description}",
                         Markup = markup
                     });
                 }
