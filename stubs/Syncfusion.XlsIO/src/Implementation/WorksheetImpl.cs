@@ -16,7 +16,7 @@ namespace Syncfusion.XlsIO.Implementation
 
         public IPictures Pictures => new PicturesImpl(m_sheet);
 
-        public IWorkbook Workbook => new WorkbookImpl((XLWorkbook)m_sheet.Workbook);
+        public IWorkbook Workbook => new WorkbookImpl(m_sheet.Workbook);
 
         public IRange UsedRange => new RangeImpl(m_sheet, m_sheet.RangeUsed() ?? m_sheet.Range(1, 1, 1, 1));
 
