@@ -82,8 +82,9 @@ namespace Renvivel.ExporterWorkedHoursPlugin {
             // Comma is swapped for dot before parsing with the invariant culture, so CostoKm "0.35"
             // or "0,35" parses as 0.35 under any culture.
             if (selDDC != null) {
-                KMRealMoney = KMReal * decimal.Parse(selDDC.CostoKm.Replace(',', '.'), CultureInfo.InvariantCulture);
-                KMModifiedMoney = KMModified * decimal.Parse(selDDC.CostoKm.Replace(',', '.'), CultureInfo.InvariantCulture);
+                var costPerKm = decimal.Parse(selDDC.CostoKm.Replace(',', '.'), CultureInfo.InvariantCulture);
+                KMRealMoney = KMReal * costPerKm;
+                KMModifiedMoney = KMModified * costPerKm;
             }
         }
 
