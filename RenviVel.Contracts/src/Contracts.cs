@@ -6,7 +6,7 @@ using System.Net.Http;
 namespace RenviVel.Contracts
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
-	public abstract class ConstructorInfo : MethodBase
+	public class ConstructorInfo : MethodBase
 	{
 	    private MemberTypes _memberType = default !;
 
@@ -43,7 +43,7 @@ namespace RenviVel.Contracts
 namespace RenviVel.Contracts
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
-	public abstract class MethodBase : MemberInfo
+	public class MethodBase : MemberInfo
 	{
 	    private MethodImplAttributes _methodImplementationFlags = default !;
 	    private CallingConventions _callingConvention = default !;

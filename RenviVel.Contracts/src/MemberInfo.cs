@@ -3,7 +3,7 @@ namespace RenviVel.Contracts
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
-    public abstract class MemberInfo : System.ComponentModel.INotifyPropertyChanged
+    public class MemberInfo : System.ComponentModel.INotifyPropertyChanged
     {
         [Newtonsoft.Json.JsonProperty("CustomAttributes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.List<CustomAttributeData> CustomAttributes

@@ -2,7 +2,7 @@ namespace RenviVel.Contracts
 {
     using System = global::System;
 
-    public abstract partial class DelegatingHandler : System.ComponentModel.INotifyPropertyChanged
+    public partial class DelegatingHandler : System.ComponentModel.INotifyPropertyChanged
     {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
@@ -10,6 +10,9 @@ namespace RenviVel.Contracts
         {
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
+
+        // The contract only carries the handler's settings: it sends no request itself.
+        protected override System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> SendAsync(System.Net.Http.HttpRequestMessage request, System.Threading.CancellationToken cancellationToken) => throw new System.NotSupportedException();
     }
 
     public partial class XmlMediaTypeFormatter : System.ComponentModel.INotifyPropertyChanged

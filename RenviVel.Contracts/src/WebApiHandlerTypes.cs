@@ -2,7 +2,7 @@ namespace RenviVel.Contracts
 {
     using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.3.0 (Newtonsoft.Json v11.0.0.0)")]
-    public abstract partial class DelegatingHandler : System.Net.Http.HttpMessageHandler
+    public partial class DelegatingHandler : System.Net.Http.HttpMessageHandler
     {
         private System.Net.Http.HttpMessageHandler _innerHandler;
 

@@ -20,5 +20,13 @@ namespace RenviVel.Tests
             Assert.Equal(TimeSpan.FromHours(8), back.From);
             Assert.Null(back.SalId);
         }
+
+        [Fact]
+        public void Dto_DescribingAMemberOrAHandler_ReadsFromJson()
+        {
+            Assert.Equal(100663297, MemberInfo.FromJson("{\"MetadataToken\":100663297}").MetadataToken);
+            Assert.True(ConstructorInfo.FromJson("{\"IsPublic\":true}").IsPublic);
+            Assert.Null(DelegatingHandler.FromJson("{}").InnerHandler);
+        }
     }
 }
